@@ -2,7 +2,6 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using Iocomp.Instrumentation.Plot;
 using Iocomp.Instrumentation;
 
 namespace GarreTo

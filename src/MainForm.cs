@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 
-using Iocomp.Instrumentation.WF40.Common;
-using Iocomp.Instrumentation.WF40.Plot;
 
 namespace GarreTo
 {

@@ -3,11 +3,6 @@ namespace GarreTo {
     using System.Windows.Forms;
     using System.Drawing;
     using System.IO;
-    using Iocomp.Drawing;
-    using Iocomp.Instrumentation.Objects;
-    using Iocomp.Instrumentation.Ranges;
-    using Iocomp.Graphical;
-    using Iocomp.Instrumentation.Scales;
     using Iocomp.Instrumentation;
 
     public partial class main : System.Windows.Forms.Form {

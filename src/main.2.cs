@@ -244,6 +244,34 @@ namespace GarreTo
         } 
         #endregion
 
+        #region . Serial communication : TX
+
+        /// <summary>
+        /// Sends one request: STX, the command letter, the parameter number in three digits, the
+        /// data, the checksum and ETX. "S" sends the stored value of that parameter, "A" and "C"
+        /// the driver table's, "G" the channel and the sampling rate of the current monitor.
+        /// Flag_ComSend stays set until the reply or ACK comes back.
+        /// </summary>
+        private void Make_PacketData()
+        {
+            string data;
+            switch (Comm.SendCommand)
+            {
+                case "S": data = Convert.ToString(Comm.SETValue[Comm.SendParaNumber]); break;
+                case "A":
+                case "C": data = Convert.ToString(Comm.dSETValue[Comm.SendParaNumber]); break;
+                case "G": data = Convert.ToString(Comm.Select_TorqueCurrent) + Convert.ToString(Comm.Select_SampleRate); break;
+                default: data = Comm.SendComData; break;
+            }
+            string sPacket = STX + Comm.SendCommand + Comm.SendParaNumber.ToString("000") + data;
+            sPacket += Convert.ToString(Comm.GetCRC(sPacket, 1, sPacket.Length - 1)) + ETX;
+
+            Comm.Flag_ComSend = true;
+            serialPort1.Write(sPacket);
+        }
+
+        #endregion
+
         #region . Serial communication : RX
 
         /// <summary>
@@ -550,6 +578,73 @@ namespace GarreTo
         }
         #endregion
 
+        #region Status, setting, help, close
+
+        private void tsStatus_Click(object sender, EventArgs e)
+        {
+            pnlMain.Visible = true;
+            pnlSetting.Visible = false;
+            pnlFastenMonitor.Visible = false;
+            pnlHelp.Visible = false;
+            pnlScrewCountMonitor.Visible = false;
+            pnlCurrentMonitor.Visible = false;
+
+            MaximizeBox = true;
+
+            if (Flag_Screen_Size == false)
+            {
+                Width = 955;
+                Height = 740;
+                FormBorderStyle = FormBorderStyle.Sizable;
+            }
+        }
+
+        private void tsSetting_Click(object sender, EventArgs e)
+        {
+            pnlMain.Visible = false;
+            pnlSetting.Visible = true;
+            pnlFastenMonitor.Visible = false;
+            pnlHelp.Visible = false;
+            pnlScrewCountMonitor.Visible = false;
+            pnlCurrentMonitor.Visible = false;
+
+            MaximizeBox = true;
+
+            if (Flag_Screen_Size == false)
+            {
+                Width = 955;
+                Height = 740;
+                FormBorderStyle = FormBorderStyle.Sizable;
+            }
+        }
+
+        private void tsHelp_Click(object sender, EventArgs e)
+        {
+            pnlMain.Visible = false;
+            pnlSetting.Visible = false;
+            pnlFastenMonitor.Visible = false;
+            pnlHelp.Visible = true;
+            pnlScrewCountMonitor.Visible = false;
+            pnlCurrentMonitor.Visible = false;
+
+            MaximizeBox = true;
+
+            if (Flag_Screen_Size == false)
+            {
+                Width = 955;
+                Height = 740;
+                FormBorderStyle = FormBorderStyle.Sizable;
+            }
+        }
+
+        private void tsClose_Click(object sender, EventArgs e)
+        {
+            // main_FormClosing asks for confirmation first.
+            this.Close();
+        }
+
+        #endregion
+
         #region SETTING - Basic
 
         /// <summary>
@@ -755,6 +850,42 @@ namespace GarreTo
                     else
                         tsWriteAll.Text = "Cancel";
                 }
+            }
+        }
+
+        /// <summary>
+        /// The same button starts a full read (controller parameters, then driver parameters,
+        /// driven by Comm.Flag_readAll and timerReadAll) and, while it runs, cancels it.
+        /// </summary>
+        private void tsReadAll_Click(object sender, EventArgs e)
+        {
+            if (bgwSendData.IsBusy || timerReadAll.Enabled)
+            {
+                timerReadAll.Enabled = false;
+                tssLabel2.Text = delegateStatusLan(" Cancel complete. ", StatusType.Second);
+                bgwSendData.CancelAsync();
+
+                if (Comm.LanguageSelect == 2)
+                    tsReadAll.Text = "DALTEDOR>PC";
+                else
+                    tsReadAll.Text = "Read All";
+            }
+            else
+            {
+                if (!serialPort1.IsOpen)
+                {
+                    MessageBoxVelleren.seMessageBox(" Com port Not open !!", null, CaptionType.Warning, MsgType.OnlyMsg);
+                    return;
+                }
+
+                Comm.Flag_readAll = 1;
+                timerReadAll.Enabled = true;
+
+                tssLabel2.Text = (delegateStatusLan(" Reading Controller parameter. ", StatusType.Second));
+                if (Comm.LanguageSelect == 2)
+                    tsReadAll.Text = "Annuler";
+                else
+                    tsReadAll.Text = "Cancel";
             }
         }
 

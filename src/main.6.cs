@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using System.Threading;
 
 
 namespace GarreTo
@@ -170,6 +171,47 @@ namespace GarreTo
                     nud_ParaA[i].Enabled = false;
                     break;
             }
+        }
+
+        /// <summary>
+        /// Creates the multi sequence controls: the command and parameter of each A row in
+        /// groupBox36 and each B row in groupBox37, beside their STEP buttons, and the 32 auto
+        /// sequence digits in groupBox62, four to a row beside nudTotalCount1 to 8.
+        /// </summary>
+        private void Multi_sequenceCreate()
+        {
+            for (int i = 0; i < UNIT; i++)
+            {
+                cb_CommandA[i] = Multi_sequenceCommand(groupBox36, 120, 58 + 30 * i);
+                nud_ParaA[i] = Multi_sequenceNumber(groupBox36, 297, 58 + 30 * i, 100);
+                cb_CommandB[i] = Multi_sequenceCommand(groupBox37, 128, 58 + 30 * i);
+                nud_ParaB[i] = Multi_sequenceNumber(groupBox37, 305, 58 + 30 * i, 100);
+            }
+            for (int i = 1; i <= 32; i++)
+            {
+                nud_AutoSeq[i] = Multi_sequenceNumber(groupBox62, 155 + 38 * ((i - 1) % 4), 78 + 37 * ((i - 1) / 4), 37);
+                nud_AutoSeq[i].Maximum = 9;
+            }
+        }
+
+        private ComboBox Multi_sequenceCommand(GroupBox box, int x, int y)
+        {
+            ComboBox cb = new ComboBox();
+            cb.DropDownStyle = ComboBoxStyle.DropDownList;
+            cb.Items.AddRange(new object[] { "None", "Delay", "Loop", "Time", "Turns", "Index no", "Auto create skip", "Create skip", "None" });
+            cb.SelectedIndex = 0;
+            cb.SetBounds(x, y, 138, 24);
+            box.Controls.Add(cb);
+            return cb;
+        }
+
+        private NumericUpDown Multi_sequenceNumber(GroupBox box, int x, int y, int width)
+        {
+            NumericUpDown nud = new NumericUpDown();
+            nud.Maximum = 999;
+            nud.SetBounds(x, y, width, 24);
+            box.Controls.Add(nud);
+            return nud;
         }
 
         public bool Allfloat_EditOutFoucs(int paraNo, int min, int max, string data)
@@ -377,6 +419,52 @@ namespace GarreTo
 
 
 
+        }
+
+        /// <summary>
+        /// Starts on the status screen. On a screen smaller than the window the whole window is
+        /// scaled down to fit. System.cfg (written by Save_para) gives the port, baud rate and
+        /// language of the last run.
+        /// </summary>
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            System.Drawing.Rectangle screen = Screen.PrimaryScreen.WorkingArea;
+            if (screen.Width < Width || screen.Height < Height)
+            {
+                MessageBoxVelleren.seMessageBox("Be optimized for resolution 1024 * 768 is the program. One moment, please.", null, CaptionType.Empty, MsgType.OnlyMsg);
+                double rate = Math.Min((double)screen.Width / Width, (double)screen.Height / Height);
+                Flag_Screen_Size = true;
+                Width = (int)(Width * rate);
+                Height = (int)(Height * rate);
+                ResizeControls(rate, Controls);
+            }
+
+            tsStatus_Click(sender, e);
+
+            if (File.Exists(Application.StartupPath + "\\System.cfg"))
+            {
+                StreamReader fin = File.OpenText(Application.StartupPath + "\\System.cfg");
+                Comm.COM_PortNo = fin.ReadLine();
+                Comm.COM_BaudRate = Convert.ToInt32(fin.ReadLine());
+                Comm.LanguageSelect = Convert.ToInt32(fin.ReadLine());
+                fin.Close();
+
+                this.language = new Thread(new ThreadStart(this.LanThreadFunction));
+                this.language.Start();
+
+                try
+                {
+                    serialPort1.PortName = Comm.COM_PortNo;
+                    serialPort1.BaudRate = Comm.COM_BaudRate;
+                    serialPort1.Open();
+                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Open"), StatusType.First);
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxVelleren.seMessageBox(ex, ": Please check your computer..", CaptionType.Error, MsgType.ExceptionAndMsg);
+                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
+                }
+            }
         }
 
         private void tsParameterSave_Click(object sender, EventArgs e)

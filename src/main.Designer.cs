@@ -4,10 +4,6 @@ using System.Windows.Forms;
 
 using Iocomp.Classes;
 using Iocomp.Instrumentation.Plotting;
-using Iocomp.Instrumentation.Plotting.DataPresenters;
-using Iocomp.Instrumentation.SignalProcessing;
-using Iocomp.Instrumentation.Support;
-using GarreTo.Resource;
 
 
 namespace GarreTo

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using Iocomp.Instrumentation.Plotting;
-using Iocomp.Instrumentation.Plotting.DataPresenters;
-using Iocomp.Instrumentation.SignalProcessing;
-using Iocomp.Instrumentation.Support;
 using System.Threading;
 
 namespace GarreTo
@@ -266,6 +263,49 @@ namespace GarreTo
 
         // Language Select function
         Thread language;
+
+        // Packet framing (serialPort1_DataReceived, Make_PacketData): a packet starts with '$'
+        const char STX = '$';
+        const char ETX = (char)0x03;
+        const char ACK = (char)0x06;
+        const char NAK = (char)0x15;
+        const char US = (char)0x1F;
+
+        // The management log-in guards Write All and the other setting jobs
+        const bool CHECK_PW = true;
+
+        // Multi sequence: command and parameter of the A and B rows, and the auto sequence digits (1 to 32)
+        public ComboBox[] cb_CommandA = new ComboBox[10];
+        public ComboBox[] cb_CommandB = new ComboBox[10];
+        public NumericUpDown[] nud_ParaA = new NumericUpDown[10];
+        public NumericUpDown[] nud_ParaB = new NumericUpDown[10];
+        public NumericUpDown[] nud_AutoSeq = new NumericUpDown[33];
+
+        public main()
+        {
+            InitializeComponent();
+            Multi_sequenceCreate();
+
+            // The six screens all sit right under the tool bar; one is shown at a time.
+            foreach (Panel pnl in new Panel[] { pnlMain, pnlSetting, pnlFastenMonitor, pnlCurrentMonitor, pnlScrewCountMonitor, pnlHelp })
+                pnl.Location = new System.Drawing.Point(0, toolStrip1.Bottom);
+
+            delegateStatusLan = new selStatusLanguage(LanguageMgmt.StatusLanguage);
+
+            // Mono never raises SerialPort.DataReceived, so there the waiting bytes are handed to
+            // serialPort1_DataReceived from a timer on the UI thread.
+            if (System.Type.GetType("Mono.Runtime") != null)
+            {
+                System.Windows.Forms.Timer timerSerialRead = new System.Windows.Forms.Timer(components);
+                timerSerialRead.Interval = 10;
+                timerSerialRead.Tick += (sender, e) =>
+                {
+                    if (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+                        serialPort1_DataReceived(serialPort1, null);
+                };
+                timerSerialRead.Enabled = true;
+            }
+        }
 
 	}
 }
