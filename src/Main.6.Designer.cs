@@ -446,6 +446,38 @@ namespace GarreTo
             this.btnDriveSave.UseVisualStyleBackColor = true;
             this.btnDriveSave.Click += new System.EventHandler(this.btnDriveSave_Click);
             this.cbDriveModel.FormattingEnabled = true;
+            this.cbDriveModel.Items.AddRange(new object[] {
+            "SDA-120Z",
+            "SDA-200Z",
+            "SDA-600",
+            "SDA-200",
+            "SDA_150ZM",
+            "SDA_200ZM",
+            "SDA_300M",
+            "SDA_200M",
+            "SDA_600M",
+            "SD_1500M",
+            "SD_120",
+            "SD_200",
+            "SD_300",
+            "SD_600",
+            "SD_070",
+            "SD_05n",
+            "SD_18n",
+            "SD_28n",
+            "SD_600MS",
+            "SD_1000M",
+            "SDA_070M",
+            "SDA_1000",
+            "SD_400M",
+            "SDA_300",
+            "SDA_071",
+            "SDA_150ZM",
+            "SD_09n",
+            "SDA_18n",
+            "SDA_28n",
+            "SDA_071T",
+            "SDA_060"});
             this.cbDriveModel.Location = new System.Drawing.Point(235, FASTEN_MAX_TURNS1);
             this.cbDriveModel.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.cbDriveModel.Name = "cbDriveModel";
