@@ -220,7 +220,6 @@ namespace GarreTo {
             this.tsfirmware.Name = "tsfirmware";
             this.tsfirmware.Size = new System.Drawing.Size(MS_PG14, FASTEN_MAX_TURNS8);
             this.tsfirmware.Text = "Upgrade Firmware";
-            this.tsfirmware.Visible = false;
             this.tsfirmware.Click += new System.EventHandler(this.tsfirmware_Click);
             //
             // tsStatus
