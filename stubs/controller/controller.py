@@ -9,7 +9,6 @@ A request is STX ('$'), a letter, the parameter number in three digits, data, a 
 character and ETX; replies with data have the same framing, others are a single ACK.
 """
 import os
-import signal
 import sys
 import tty
 
@@ -171,11 +170,13 @@ class Controller:
 def main(path):
     fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
     tty.setraw(fd)
-    signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
     controller = Controller()
     buf = ''
     while True:
-        buf += os.read(fd, 4096).decode('latin-1')
+        try:
+            buf += os.read(fd, 4096).decode('latin-1')
+        except OSError:                 # the other end of the line is gone
+            return
         while True:
             start = buf.find(STX)
             end = buf.find(ETX, start + 1)
