@@ -37,6 +37,7 @@ namespace GarreTo.Tests
         {
             Run(() =>
             {
+                Directory.SetCurrentDirectory(Folder);
                 File.Delete(Path.Combine(Folder, "System.cfg"));
                 if (systemCfg != null)
                     File.WriteAllText(Path.Combine(Folder, "System.cfg"), systemCfg);
