@@ -604,7 +604,6 @@ namespace GarreTo
             this.btnAllRelase.Text = "All Relase";
             this.btnAllRelase.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnAllRelase.UseVisualStyleBackColor = true;
-            this.btnAllRelase.Visible = false;
             this.btnAllRelase.Click += new System.EventHandler(this.btnAllRelase_Click);
             this.btnFastenLock.Cursor = System.Windows.Forms.Cursors.Default;
             this.btnFastenLock.Image = ((System.Drawing.Image)(resources.GetObject("btnFastenLock.Image")));
@@ -617,7 +616,6 @@ namespace GarreTo
             this.btnFastenLock.Text = "Fasten Lock";
             this.btnFastenLock.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnFastenLock.UseVisualStyleBackColor = true;
-            this.btnFastenLock.Visible = false;
             this.btnFastenLock.Click += new System.EventHandler(this.btnFastenLock_Click);
             this.btnLoosenLock.Cursor = System.Windows.Forms.Cursors.Default;
             this.btnLoosenLock.Image = ((System.Drawing.Image)(resources.GetObject("btnLoosenLock.Image")));
@@ -630,7 +628,6 @@ namespace GarreTo
             this.btnLoosenLock.Text = "Loosen Lock";
             this.btnLoosenLock.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnLoosenLock.UseVisualStyleBackColor = true;
-            this.btnLoosenLock.Visible = false;
             this.btnLoosenLock.Click += new System.EventHandler(this.btnLoosenLock_Click);
             this.btnAllLock.Cursor = System.Windows.Forms.Cursors.Default;
             this.btnAllLock.Image = ((System.Drawing.Image)(resources.GetObject("btnAllLock.Image")));
@@ -643,7 +640,6 @@ namespace GarreTo
             this.btnAllLock.Text = "All Lock";
             this.btnAllLock.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnAllLock.UseVisualStyleBackColor = true;
-            this.btnAllLock.Visible = false;
             this.btnAllLock.Click += new System.EventHandler(this.btnAllLock_Click);
             this.pnlSetting.BackColor = System.Drawing.SystemColors.Control;
             this.pnlSetting.Controls.Add(this.tcSetting);

@@ -198,6 +198,18 @@ namespace GarreTo.Tests
             };
         }
 
+        /// <summary>Brings the tab page that holds control to the front, as a user does before using it.</summary>
+        public static void Tab(Control control)
+        {
+            for (Control c = control; c != null; c = c.Parent)
+            {
+                TabPage page = c as TabPage;
+                if (page != null)
+                    ((TabControl)page.Parent).SelectedTab = page;
+            }
+            Pump(50);
+        }
+
         /// <summary>A control of a dialog, found by its name.</summary>
         public static T Find<T>(Form form, string name) where T : Control
         {
