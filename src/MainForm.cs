@@ -71,6 +71,8 @@ namespace GarreTo
 				// ShowDialog is modal, so the login flag is read only after the password dialog
 				// has closed.
 				pw.ShowDialog();
+				// Disposed here: under Mono a dialog left to the finalizer throws on its thread.
+				pw.Dispose();
 
 				if (Comm.Flag_ManagementPSW)
 				{
@@ -618,6 +620,7 @@ namespace GarreTo
 
 					MessageBoxVelleren.seMessageBox(" Saved complete !!", null, CaptionType.Save, MsgType.OnlyMsg);
                 }                
+                saveFileDialog.Dispose();
             }
             catch (Exception ex)
             {

@@ -91,6 +91,13 @@ namespace GarreTo
                             // the end of this range.
                             bgwSendData.ReportProgress(0, (int)((float)Comm.SendParaNumber * 3.2));
                         }
+                        // The reply to the last request is waited for as well, so that it is not taken
+                        // for the reply to the next transfer's first request.
+                        while (Comm.Flag_ComSend)
+                        {
+                            Thread.Sleep(5);
+                            if (bgwSendData.CancellationPending) break;
+                        }
                       
                         break;
                     #endregion
@@ -117,6 +124,11 @@ namespace GarreTo
                             tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
                             // At the last step, 220 * 0.45 = 99, so the bar ends just under 100.
                             bgwSendData.ReportProgress(0, (int)((float)Comm.SendParaNumber * 0.45));
+                        }
+                        while (Comm.Flag_ComSend)
+                        {
+                            Thread.Sleep(5);
+                            if (bgwSendData.CancellationPending) break;
                         }
                        
                         break;
@@ -401,6 +413,7 @@ namespace GarreTo
                     tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
                 }
             }
+            f1.Dispose();
             tssLabel2.Text = delegateStatusLan("Happy day!!!", StatusType.Second);
             tssLabel3.Text = delegateStatusLan("", StatusType.Third);
         }
@@ -684,6 +697,7 @@ namespace GarreTo
         {
             Error f1 = new Error();
             f1.ShowDialog();
+            f1.Dispose();
         }
 
         private void rbSpeedConSet0_CheckedChanged(object sender, EventArgs e)

@@ -179,6 +179,7 @@ namespace GarreTo
                     Writer.Close();
                     MessageBoxVelleren.seMessageBox(" Saved complete !!", null, CaptionType.Save, MsgType.OnlyMsg);
                 }
+                saveFileDialog1.Dispose();
             }
             catch (Exception er)
             {

@@ -230,6 +230,7 @@ namespace GarreTo
             FirmwareInfo fi = new FirmwareInfo();
             // ShowDialog is modal, so this form waits until the firmware dialog is closed.
             fi.ShowDialog();
+            fi.Dispose();
         }
         #endregion
 

@@ -153,6 +153,8 @@ namespace GarreTo.Tests
 
                 form.txtGearEfficiency.Text = "90";
                 form.txtDriverSerial.Text = "12345";
+                form.nud_month.Value = 5;
+                form.nud_date.Value = 7;
                 Ui.Answering(() => form.btnDriveSave.PerformClick(), Ui.Reply(DialogResult.OK),
                     f => { Ui.WaitFor(() => !form.bgwSendData.IsBusy, "the driver data"); return DialogResult.OK; },
                     Ui.Reply(DialogResult.OK));

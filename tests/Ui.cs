@@ -47,15 +47,26 @@ namespace GarreTo.Tests
                 {
                     form.Show();
                     Pump(300);
+                    // The stand-in's line outlives each window: what an earlier window left unread is dropped.
+                    if (form.serialPort1.IsOpen)
+                        form.serialPort1.DiscardInBuffer();
                     body(form);
                 }
                 finally
                 {
-                    form.serialPort1.Close();
-                    form.Dispose();
-                    Pump(100);
+                    Pump(300);      // the last replies, so that none is left for the next test
+                    Close(form);
                 }
             });
+        }
+
+        /// <summary>Closes the window the program's way, confirming the question.</summary>
+        public static void Close(main form)
+        {
+            if (form.Visible)
+                Answering(() => form.Close(), Reply(DialogResult.Yes));
+            form.Dispose();
+            Pump(100);
         }
 
         public static void Run(Action body)
@@ -69,7 +80,9 @@ namespace GarreTo.Tests
                     catch (Exception e) { error = e; }
                     finally { answers = null; done.Set(); }
                 });
-                done.Wait();
+                if (!done.Wait(TimeSpan.FromSeconds(90)))
+                    throw new TimeoutException("the UI thread is stuck; open windows: " + string.Join(", ",
+                        Application.OpenForms.Cast<Form>().ToList().Select(f => f.GetType().Name + " " + MessageText(f))));
             }
             if (error != null)
                 throw new Exception("on the UI thread: " + error.Message, error);
@@ -116,7 +129,7 @@ namespace GarreTo.Tests
         public static void WaitIdle(main form)
         {
             WaitFor(() => !form.bgwSendData.IsBusy && !form.timerReadAll.Enabled && !Comm.Flag_ComSend, "the transfer");
-            Pump(100);
+            Pump(300);
         }
 
         // Modal windows still to answer, in order; each gets the window and says how it ends.

@@ -83,7 +83,8 @@ namespace GarreTo.Tests
             {
                 Directory.SetCurrentDirectory(Ui.Folder);
                 File.Delete(Path.Combine(Ui.Folder, "System.cfg"));
-                using (main form = new main())
+                main form = new main();
+                try
                 {
                     Rectangle screen = Screen.PrimaryScreen.WorkingArea;
                     form.Size = new Size(screen.Width + 300, screen.Height + 300);
@@ -94,6 +95,10 @@ namespace GarreTo.Tests
                     Assert.True(form.pnlMain.Width < panelWidth);
                     form.tsSetting.PerformClick();
                     Assert.True(form.Width <= screen.Width);
+                }
+                finally
+                {
+                    Ui.Close(form);
                 }
             });
         }
