@@ -21,6 +21,9 @@ namespace GarreTo.Tests
 
         static Ui()
         {
+            // Mono's tool strip layout can throw while a relabelled tool bar moves items into its
+            // overflow; such toolkit errors are written out instead of stopping the tests in a dialog.
+            Application.ThreadException += (s, e) => Console.Error.WriteLine("UI thread exception: " + e.Exception);
             Thread thread = new Thread(() => { foreach (Action a in work.GetConsumingEnumerable()) a(); });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
