@@ -68,8 +68,11 @@ namespace GarreTo.Tests
                 Ui.ReadAll(form);
                 Assert.Equal(777m, form.tbSpeed3.Value);
 
-                Ui.Answering(() => form.tsWriteAll.PerformClick(), Ui.Reply(DialogResult.Yes));
-                form.tbSpeed3.Value = 750;
+                // The controller init restores the stand-in's table for the tests that follow.
+                form.tsSetting.PerformClick();
+                Ui.Tab(form.btnControlrInit);
+                form.txtControlPassword.Text = "<controller-init-password>";
+                Ui.Answering(() => form.btnControlrInit.PerformClick(), Ui.Reply(DialogResult.Yes));
                 Ui.WaitIdle(form);
             }, Ui.OpenPort);
         }
