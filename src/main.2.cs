@@ -80,14 +80,12 @@ namespace GarreTo
                                 Thread.Sleep(5);
                                 if (bgwSendData.CancellationPending) break;
                             }
+                            Make_PacketData();
+
                             // The number is incremented right after sending, before the reply
-                            // is taken (the receiver holds the same lock). So ReceivePacket_analyze
-                            // stores the 'd' and 'p' replies at SendParaNumber - 1.
-                            lock (sendLock)
-                            {
-                                Make_PacketData();
-                                Comm.SendParaNumber++;
-                            }
+                            // arrives. So ReceivePacket_analyze stores the 'd' and 'p' replies at
+                            // SendParaNumber - 1.
+                            Comm.SendParaNumber++;
                             tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
                             // Scales the progress bar: 14 * 3.2 = 44.8, which truncates to 44 at
                             // the end of this range.
@@ -120,11 +118,9 @@ namespace GarreTo
                                 Thread.Sleep(5);
                                 if (bgwSendData.CancellationPending) break;
                             }
-                            lock (sendLock)
-                            {
-                                Make_PacketData();
-                                Comm.SendParaNumber++;
-                            }
+                            Make_PacketData();
+
+                            Comm.SendParaNumber++;
                             tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
                             // At the last step, 220 * 0.45 = 99, so the bar ends just under 100.
                             bgwSendData.ReportProgress(0, (int)((float)Comm.SendParaNumber * 0.45));
@@ -298,7 +294,6 @@ namespace GarreTo
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             #region [초기화]
-            lock (sendLock)
             try
             {
                 String sRxData = serialPort1.ReadExisting();
@@ -405,31 +400,22 @@ namespace GarreTo
                     serialPort1.Close();
                     tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
                 }
-                ComPort_Open();
+                try
+                {
+                    serialPort1.PortName = Comm.COM_PortNo;
+                    serialPort1.BaudRate = Comm.COM_BaudRate;
+                    serialPort1.Open();
+                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Open"), StatusType.First);
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxVelleren.seMessageBox(ex, ": Please check your computer..", CaptionType.Error, MsgType.ExceptionAndMsg);
+                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
+                }
             }
             f1.Dispose();
             tssLabel2.Text = delegateStatusLan("Happy day!!!", StatusType.Second);
             tssLabel3.Text = delegateStatusLan("", StatusType.Third);
-        }
-
-        /// <summary>
-        /// Opens serialPort1 on Comm.COM_PortNo at Comm.COM_BaudRate and shows the result in the
-        /// status bar.
-        /// </summary>
-        private void ComPort_Open()
-        {
-            try
-            {
-                serialPort1.PortName = Comm.COM_PortNo;
-                serialPort1.BaudRate = Comm.COM_BaudRate;
-                serialPort1.Open();
-                tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Open"), StatusType.First);
-            }
-            catch (Exception ex)
-            {
-                MessageBoxVelleren.seMessageBox(ex, ": Please check your computer..", CaptionType.Error, MsgType.ExceptionAndMsg);
-                tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
-            }
         }
 
         #endregion
@@ -609,26 +595,50 @@ namespace GarreTo
 
         private void tsStatus_Click(object sender, EventArgs e)
         {
-            ScreenShow(pnlMain);
+            pnlMain.Visible = true;
+            pnlSetting.Visible = false;
+            pnlFastenMonitor.Visible = false;
+            pnlHelp.Visible = false;
+            pnlScrewCountMonitor.Visible = false;
+            pnlCurrentMonitor.Visible = false;
+
+            MaximizeBox = true;
+
+            if (Flag_Screen_Size == false)
+            {
+                Width = 955;
+                Height = 740;
+                FormBorderStyle = FormBorderStyle.Sizable;
+            }
         }
 
         private void tsSetting_Click(object sender, EventArgs e)
         {
-            ScreenShow(pnlSetting);
+            pnlMain.Visible = false;
+            pnlSetting.Visible = true;
+            pnlFastenMonitor.Visible = false;
+            pnlHelp.Visible = false;
+            pnlScrewCountMonitor.Visible = false;
+            pnlCurrentMonitor.Visible = false;
+
+            MaximizeBox = true;
+
+            if (Flag_Screen_Size == false)
+            {
+                Width = 955;
+                Height = 740;
+                FormBorderStyle = FormBorderStyle.Sizable;
+            }
         }
 
         private void tsHelp_Click(object sender, EventArgs e)
         {
-            ScreenShow(pnlHelp);
-        }
-
-        /// <summary>
-        /// Shows one screen and hides the others, the way the monitor menus do.
-        /// </summary>
-        private void ScreenShow(Panel screen)
-        {
-            foreach (Panel pnl in screens)
-                pnl.Visible = (pnl == screen);
+            pnlMain.Visible = false;
+            pnlSetting.Visible = false;
+            pnlFastenMonitor.Visible = false;
+            pnlHelp.Visible = true;
+            pnlScrewCountMonitor.Visible = false;
+            pnlCurrentMonitor.Visible = false;
 
             MaximizeBox = true;
 

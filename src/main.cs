@@ -281,21 +281,13 @@ namespace GarreTo
         public NumericUpDown[] nud_ParaB = new NumericUpDown[10];
         public NumericUpDown[] nud_AutoSeq = new NumericUpDown[33];
 
-        // A read loop sends a request and steps its parameter number under this lock, which the
-        // receiver also takes, so that no reply is filed before the step
-        readonly object sendLock = new object();
-
-        // The six screens; one is shown at a time (ScreenShow)
-        Panel[] screens;
-
         public main()
         {
             InitializeComponent();
             Multi_sequenceCreate();
 
             // The six screens all sit right under the tool bar; one is shown at a time.
-            screens = new Panel[] { pnlMain, pnlSetting, pnlFastenMonitor, pnlCurrentMonitor, pnlScrewCountMonitor, pnlHelp };
-            foreach (Panel pnl in screens)
+            foreach (Panel pnl in new Panel[] { pnlMain, pnlSetting, pnlFastenMonitor, pnlCurrentMonitor, pnlScrewCountMonitor, pnlHelp })
                 pnl.Location = new System.Drawing.Point(0, toolStrip1.Bottom);
 
             delegateStatusLan = new selStatusLanguage(LanguageMgmt.StatusLanguage);

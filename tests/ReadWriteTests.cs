@@ -68,11 +68,8 @@ namespace GarreTo.Tests
                 Ui.ReadAll(form);
                 Assert.Equal(777m, form.tbSpeed3.Value);
 
-                // The controller init restores the stand-in's table for the tests that follow.
-                form.tsSetting.PerformClick();
-                Ui.Tab(form.btnControlrInit);
-                form.txtControlPassword.Text = "<controller-init-password>";
-                Ui.Answering(() => form.btnControlrInit.PerformClick(), Ui.Reply(DialogResult.Yes));
+                Ui.Answering(() => form.tsWriteAll.PerformClick(), Ui.Reply(DialogResult.Yes));
+                form.tbSpeed3.Value = 750;
                 Ui.WaitIdle(form);
             }, Ui.OpenPort);
         }

@@ -75,15 +75,6 @@ namespace GarreTo.Tests
         public static void Run(Action body)
         {
             Exception error = null;
-            work.Add(() =>
-            {
-                if (answerer == null)
-                {
-                    answerer = new System.Windows.Forms.Timer { Interval = 50 };
-                    answerer.Tick += (s, e) => AnswerOne();
-                    answerer.Start();
-                }
-            });
             using (ManualResetEventSlim done = new ManualResetEventSlim())
             {
                 work.Add(() =>
@@ -157,13 +148,19 @@ namespace GarreTo.Tests
         {
             Messages.Clear();
             answers = new ConcurrentQueue<Func<Form, DialogResult>>(replies);
+            if (answerer == null)
+            {
+                answerer = new System.Windows.Forms.Timer { Interval = 50 };
+                answerer.Tick += (s, e) => AnswerOne();
+            }
+            answerer.Start();
             try
             {
                 act();
             }
             finally
             {
-                answers = null;
+                answerer.Stop();
             }
             return Messages.ToArray();
         }
@@ -174,20 +171,8 @@ namespace GarreTo.Tests
         {
             Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
             Func<Form, DialogResult> reply;
-            if (modal == null || modal == answered)
+            if (modal == null || modal == answered || answers == null || !answers.TryDequeue(out reply))
                 return;
-            if (answers == null || !answers.TryDequeue(out reply))
-            {
-                // A message no test step waits for is written out and closed, so that it cannot
-                // stop the tests that follow.
-                if (modal.GetType().Name == "MessageBoxForm")
-                {
-                    Console.Error.WriteLine("unexpected message: " + MessageText(modal));
-                    answered = modal;
-                    modal.BeginInvoke((Action)(() => modal.DialogResult = DialogResult.OK));
-                }
-                return;
-            }
             answered = modal;
             if (modal.GetType().Name == "MessageBoxForm")
                 Messages.Add(MessageText(modal));
