@@ -400,22 +400,31 @@ namespace GarreTo
                     serialPort1.Close();
                     tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
                 }
-                try
-                {
-                    serialPort1.PortName = Comm.COM_PortNo;
-                    serialPort1.BaudRate = Comm.COM_BaudRate;
-                    serialPort1.Open();
-                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Open"), StatusType.First);
-                }
-                catch (Exception ex)
-                {
-                    MessageBoxVelleren.seMessageBox(ex, ": Please check your computer..", CaptionType.Error, MsgType.ExceptionAndMsg);
-                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
-                }
+                ComPort_Open();
             }
             f1.Dispose();
             tssLabel2.Text = delegateStatusLan("Happy day!!!", StatusType.Second);
             tssLabel3.Text = delegateStatusLan("", StatusType.Third);
+        }
+
+        /// <summary>
+        /// Opens serialPort1 on Comm.COM_PortNo at Comm.COM_BaudRate and shows the result in the
+        /// status bar.
+        /// </summary>
+        private void ComPort_Open()
+        {
+            try
+            {
+                serialPort1.PortName = Comm.COM_PortNo;
+                serialPort1.BaudRate = Comm.COM_BaudRate;
+                serialPort1.Open();
+                tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Open"), StatusType.First);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxVelleren.seMessageBox(ex, ": Please check your computer..", CaptionType.Error, MsgType.ExceptionAndMsg);
+                tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
+            }
         }
 
         #endregion
@@ -595,50 +604,26 @@ namespace GarreTo
 
         private void tsStatus_Click(object sender, EventArgs e)
         {
-            pnlMain.Visible = true;
-            pnlSetting.Visible = false;
-            pnlFastenMonitor.Visible = false;
-            pnlHelp.Visible = false;
-            pnlScrewCountMonitor.Visible = false;
-            pnlCurrentMonitor.Visible = false;
-
-            MaximizeBox = true;
-
-            if (Flag_Screen_Size == false)
-            {
-                Width = 955;
-                Height = 740;
-                FormBorderStyle = FormBorderStyle.Sizable;
-            }
+            ScreenShow(pnlMain);
         }
 
         private void tsSetting_Click(object sender, EventArgs e)
         {
-            pnlMain.Visible = false;
-            pnlSetting.Visible = true;
-            pnlFastenMonitor.Visible = false;
-            pnlHelp.Visible = false;
-            pnlScrewCountMonitor.Visible = false;
-            pnlCurrentMonitor.Visible = false;
-
-            MaximizeBox = true;
-
-            if (Flag_Screen_Size == false)
-            {
-                Width = 955;
-                Height = 740;
-                FormBorderStyle = FormBorderStyle.Sizable;
-            }
+            ScreenShow(pnlSetting);
         }
 
         private void tsHelp_Click(object sender, EventArgs e)
         {
-            pnlMain.Visible = false;
-            pnlSetting.Visible = false;
-            pnlFastenMonitor.Visible = false;
-            pnlHelp.Visible = true;
-            pnlScrewCountMonitor.Visible = false;
-            pnlCurrentMonitor.Visible = false;
+            ScreenShow(pnlHelp);
+        }
+
+        /// <summary>
+        /// Shows one screen and hides the others, the way the monitor menus do.
+        /// </summary>
+        private void ScreenShow(Panel screen)
+        {
+            foreach (Panel pnl in screens)
+                pnl.Visible = (pnl == screen);
 
             MaximizeBox = true;
 

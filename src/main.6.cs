@@ -452,18 +452,7 @@ namespace GarreTo
                 this.language = new Thread(new ThreadStart(this.LanThreadFunction));
                 this.language.Start();
 
-                try
-                {
-                    serialPort1.PortName = Comm.COM_PortNo;
-                    serialPort1.BaudRate = Comm.COM_BaudRate;
-                    serialPort1.Open();
-                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Open"), StatusType.First);
-                }
-                catch (Exception ex)
-                {
-                    MessageBoxVelleren.seMessageBox(ex, ": Please check your computer..", CaptionType.Error, MsgType.ExceptionAndMsg);
-                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
-                }
+                ComPort_Open();
             }
         }
 

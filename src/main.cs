@@ -281,13 +281,17 @@ namespace GarreTo
         public NumericUpDown[] nud_ParaB = new NumericUpDown[10];
         public NumericUpDown[] nud_AutoSeq = new NumericUpDown[33];
 
+        // The six screens; one is shown at a time (ScreenShow)
+        Panel[] screens;
+
         public main()
         {
             InitializeComponent();
             Multi_sequenceCreate();
 
             // The six screens all sit right under the tool bar; one is shown at a time.
-            foreach (Panel pnl in new Panel[] { pnlMain, pnlSetting, pnlFastenMonitor, pnlCurrentMonitor, pnlScrewCountMonitor, pnlHelp })
+            screens = new Panel[] { pnlMain, pnlSetting, pnlFastenMonitor, pnlCurrentMonitor, pnlScrewCountMonitor, pnlHelp };
+            foreach (Panel pnl in screens)
                 pnl.Location = new System.Drawing.Point(0, toolStrip1.Bottom);
 
             delegateStatusLan = new selStatusLanguage(LanguageMgmt.StatusLanguage);
