@@ -257,16 +257,15 @@ namespace GarreTo
                         // value outside its Minimum and Maximum. This block has no try, so a bad
                         // year, month or day stops the rest of the refresh.
                         nud_year.Value = Comm.dSETValue[5];
-                        // The month is copied only when the dSETValue entry indexed by
-                        // FASTEN_SPEED5 is non-zero. When that entry is zero, nud_month keeps its
-                        // previous value.
-                        if (Comm.dSETValue[FASTEN_SPEED5] != 0)
+                        // The month is copied only when dSETValue[6] is non-zero. When it is
+                        // zero, nud_month keeps its previous value.
+                        if (Comm.dSETValue[6] != 0)
                         {
                             nud_month.Value = Comm.dSETValue[6];
                         }
-                        // The day is copied only when dSETValue[16] is non-zero. When it is zero,
+                        // The day is copied only when dSETValue[7] is non-zero. When it is zero,
                         // nud_date keeps its previous value.
-                        if (Comm.dSETValue[16] != 0)
+                        if (Comm.dSETValue[7] != 0)
                         {
                             nud_date.Value = Comm.dSETValue[7];
                         }

@@ -186,12 +186,65 @@ namespace GarreTo
                 nud_ParaA[i] = Multi_sequenceNumber(groupBox36, 297, 58 + 30 * i, 100);
                 cb_CommandB[i] = Multi_sequenceCommand(groupBox37, 128, 58 + 30 * i);
                 nud_ParaB[i] = Multi_sequenceNumber(groupBox37, 305, 58 + 30 * i, 100);
+                cb_CommandA[i].SelectedIndexChanged += new EventHandler(Multi_sequence_CommandChanged);
+                cb_CommandB[i].SelectedIndexChanged += new EventHandler(Multi_sequence_CommandChanged);
+                nud_ParaA[i].ValueChanged += new EventHandler(Multi_sequence_ValueChanged);
+                nud_ParaB[i].ValueChanged += new EventHandler(Multi_sequence_ValueChanged);
             }
             for (int i = 1; i <= 32; i++)
             {
                 nud_AutoSeq[i] = Multi_sequenceNumber(groupBox62, 155 + 38 * ((i - 1) % 4), 78 + 37 * ((i - 1) / 4), 37);
                 nud_AutoSeq[i].Maximum = 9;
+                nud_AutoSeq[i].ValueChanged += new EventHandler(Multi_sequence_AutoSeqChanged);
             }
+        }
+
+        /// <summary>
+        /// A new command sets its row's parameter range with parameter 1, which lies in every
+        /// command's range, and stores the row.
+        /// </summary>
+        private void Multi_sequence_CommandChanged(object sender, EventArgs e)
+        {
+            int i = Array.IndexOf(cb_CommandA, sender);
+            if (i >= 0)
+            {
+                Multi_sequence_cbChangeA(cb_CommandA[i].SelectedIndex, 1, i);
+                Multi_sequence_ValueChanged(nud_ParaA[i], e);
+            }
+            else
+            {
+                i = Array.IndexOf(cb_CommandB, sender);
+                Multi_sequence_cbChangeB(cb_CommandB[i].SelectedIndex, 1, i);
+                Multi_sequence_ValueChanged(nud_ParaB[i], e);
+            }
+        }
+
+        /// <summary>
+        /// Stores the row in Comm.SETValue with the packing Multi_sequenceUpdate reads:
+        /// command * 1000 + parameter.
+        /// </summary>
+        private void Multi_sequence_ValueChanged(object sender, EventArgs e)
+        {
+            int i = Array.IndexOf(nud_ParaA, sender);
+            if (i >= 0)
+            {
+                Comm.SETValue[MS_PG1 + i] = cb_CommandA[i].SelectedIndex * 1000 + (int)nud_ParaA[i].Value;
+            }
+            else
+            {
+                i = Array.IndexOf(nud_ParaB, sender);
+                Comm.SETValue[MS_PG11 + i] = cb_CommandB[i].SelectedIndex * 1000 + (int)nud_ParaB[i].Value;
+            }
+        }
+
+        /// <summary>
+        /// Stores the four digits of the changed group as one number, 1, 2, 3, 4 as 1234.
+        /// </summary>
+        private void Multi_sequence_AutoSeqChanged(object sender, EventArgs e)
+        {
+            int k = (Array.IndexOf(nud_AutoSeq, sender) - 1) / 4;
+            Comm.SETValue[CNT_SEQ_TQ_NUM100 + k] = (int)(nud_AutoSeq[4 * k + 1].Value * 1000 + nud_AutoSeq[4 * k + 2].Value * 100
+                + nud_AutoSeq[4 * k + 3].Value * 10 + nud_AutoSeq[4 * k + 4].Value);
         }
 
         private ComboBox Multi_sequenceCommand(GroupBox box, int x, int y)

@@ -25,6 +25,8 @@ namespace GarreTo.Tests
                 Assert.Equal("SDA-120Z", form.txtDriveModel.Text);
                 Assert.Equal("12345", form.txtDriveSerialNo.Text);
                 Assert.Equal("24.5.7", form.txt_CalibrationDate.Text);
+                Assert.Equal(5m, form.nud_month.Value);
+                Assert.Equal(7m, form.nud_date.Value);
                 Assert.Equal(1.00m, form.tbTorque1.Value);
                 Assert.Equal(700m, form.tbSpeed2.Value);
                 Assert.True(form.rbTorqueUint1.Checked);

@@ -103,6 +103,7 @@ namespace GarreTo.Tests
                 Ui.ReadAll(form);
                 Assert.True(form.rbTorqueUint3.Checked);
                 Assert.Equal(3, Comm.SETValue[10]);
+                Assert.Equal(0.87m, form.tbTorque1.Value);     // 1.00 kgf.cm in lbf.in
                 ChangeUnit(form, form.rbTorqueUint1);
             }, Ui.OpenPort);
         }
@@ -121,8 +122,48 @@ namespace GarreTo.Tests
                 Assert.Equal(new[] { "Execution?", "Complete." }, shown);
                 Ui.WaitIdle(form);
                 Array.Clear(Comm.dSETValue, 0, Comm.dSETValue.Length);
+                form.tbCompensation.Value = 100;
                 Ui.ReadAll(form);
                 Assert.Equal(95, Comm.dSETValue[13]);
+                Assert.Equal(95m, form.tbCompensation.Value);
+            }, Ui.OpenPort);
+        }
+
+        static void MultiSequence(main form, int commandA, int paraA, int commandB, int paraB, int digit)
+        {
+            form.cb_CommandA[7].SelectedIndex = commandA;
+            form.nud_ParaA[7].Value = paraA;
+            form.cb_CommandB[5].SelectedIndex = commandB;
+            form.nud_ParaB[5].Value = paraB;
+            form.nud_AutoSeq[10].Value = digit;
+        }
+
+        [Fact]
+        public void Multi_sequence_rows_and_the_auto_sequence_are_written_and_read_back()
+        {
+            Ui.WithMain(form =>
+            {
+                form.tsSetting.PerformClick();
+                Ui.ReadAll(form);
+                LogIn();
+                Ui.Tab(form.nud_AutoSeq[10]);
+                MultiSequence(form, 4, 6, 3, 250, 9);
+                Assert.True(form.nud_ParaA[7].Enabled);
+                Assert.Equal(8m, form.nud_ParaA[7].Maximum);     // Turns: 1 to 8
+                Ui.Answering(() => form.tsWriteAll.PerformClick(), Ui.Reply(DialogResult.Yes));
+                Ui.WaitIdle(form);
+
+                MultiSequence(form, 0, 0, 0, 0, 1);
+                Ui.ReadAll(form);
+                Assert.Equal(4, form.cb_CommandA[7].SelectedIndex);
+                Assert.Equal(6m, form.nud_ParaA[7].Value);
+                Assert.Equal(3, form.cb_CommandB[5].SelectedIndex);
+                Assert.Equal(250m, form.nud_ParaB[5].Value);
+                Assert.Equal(9m, form.nud_AutoSeq[10].Value);
+
+                MultiSequence(form, 0, 0, 0, 0, 1);
+                Ui.Answering(() => form.tsWriteAll.PerformClick(), Ui.Reply(DialogResult.Yes));
+                Ui.WaitIdle(form);
             }, Ui.OpenPort);
         }
 

@@ -6,17 +6,33 @@ sends, from the parameter tables it keeps: what was written is what is read back
 fastening and graph frames are computed from the presets it holds.
 
 A request is STX ('$'), a letter, the parameter number in three digits, data, a checksum
-character and ETX; replies with data have the same framing, others are a single ACK.
+character and ETX; replies with data have the same framing, others are a single ACK. Each reply
+is sent after the time the request and the reply take on a serial line at the program's baud
+rate, as a device on such a line answers.
 """
 import os
 import sys
+import time
 import tty
 
 STX, ETX, ACK, NAK = '$', '\x03', '\x06', '\x15'
+BAUD_RATE, BITS_PER_CHARACTER = 19200, 10   # the program's Comm.COM_BaudRate
 
 # Parameter numbers (the program's main.cs)
-UNIT, CNT_MODEL1, MODEL, VERSION = 10, 130, 208, 219
+UNIT, TORQUE_COMPENSATION, CNT_MODEL1, MODEL, VERSION = 10, 39, 130, 208, 219
 CNT_SEQ_TQ_NUM100, MS_PG1, MS_PG11, ERROR1, TORQUE_COMPENSATION1 = 140, 180, 190, 200, 211
+
+
+# Preset torques (parameters 1 to 8) are kept in the unit of parameter 10: per unit, the program's
+# factor from kgf.cm (CONVETER_Nm, CONVETER_Ibfin, CONVETER_ozfin, CONVETER_cNm in main.cs) and the
+# divisor of its decimal places (main.4.cs); any other unit is shown unconverted and undivided.
+UNIT_FACTOR = {1: 1.0, 2: 0.0980, 3: 0.8680, 4: 13.8900, 5: 9.8070}
+UNIT_DIVISOR = {1: 100, 2: 100, 3: 100, 4: 10, 5: 10}
+
+
+def convert_torque(stored, old_unit, new_unit):
+    kgf_cm = stored / UNIT_DIVISOR.get(old_unit, 1) / UNIT_FACTOR.get(old_unit, 1.0)
+    return int(round(kgf_cm * UNIT_FACTOR.get(new_unit, 1.0) * UNIT_DIVISOR.get(new_unit, 1)))
 
 
 def checksum(body):
@@ -100,9 +116,14 @@ class Controller:
         if letter == 'D':
             return frame('d', '%04d' % self.d[num])
         if letter == 'S':
+            if num == UNIT:
+                for n in range(1, 9):
+                    self.p[n] = convert_torque(self.p[n], self.p[UNIT], int(data))
             self.p[num] = int(data)
         elif letter in 'AC':
             self.d[num] = int(data)
+            if letter == 'C':
+                self.p[TORQUE_COMPENSATION] = int(data)
         elif letter == 'V':
             return frame('v', self.status() if data == '1' else self.count())
         elif letter == 'M' and data == '1':
@@ -188,6 +209,7 @@ def main(path):
                 reply = NAK
             else:
                 reply = controller.answer(body[0], int(body[1:4]), body[4:])
+            time.sleep((len(packet) + 2 + len(reply)) * BITS_PER_CHARACTER / BAUD_RATE)
             os.write(fd, reply.encode('latin-1'))
 
 
