@@ -86,7 +86,6 @@ namespace GarreTo
                             // arrives. So ReceivePacket_analyze stores the 'd' and 'p' replies at
                             // SendParaNumber - 1.
                             Comm.SendParaNumber++;
-                            tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
                             // Scales the progress bar: 14 * 3.2 = 44.8, which truncates to 44 at
                             // the end of this range.
                             bgwSendData.ReportProgress(0, (int)((float)Comm.SendParaNumber * 3.2));
@@ -121,7 +120,6 @@ namespace GarreTo
                             Make_PacketData();
 
                             Comm.SendParaNumber++;
-                            tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
                             // At the last step, 220 * 0.45 = 99, so the bar ends just under 100.
                             bgwSendData.ReportProgress(0, (int)((float)Comm.SendParaNumber * 0.45));
                         }
@@ -212,8 +210,6 @@ namespace GarreTo
                                 Make_PacketData();
 
                                 Comm.SendParaNumber++;
-
-                                tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
                                 // Progress is SendParaNumber * 0.45, so the bar only reaches 99 if
                                 // VERSION is about 220.
                                 bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 0.45));
@@ -241,7 +237,6 @@ namespace GarreTo
                             Make_PacketData();
 
                             Comm.SendParaNumber++;
-                            tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
                             bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 1.1));
                         }
                         break;

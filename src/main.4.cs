@@ -405,11 +405,14 @@ namespace GarreTo
 
         /// <summary>
         /// UserState must be a boxed int, or the cast throws. It must also lie within barProgress's
-        /// Minimum and Maximum, or the assignment throws.
+        /// Minimum and Maximum, or the assignment throws. The number being sent is shown here, on
+        /// the window's thread: set from the worker, the status label throws now and then under
+        /// Mono, and the worker's catch then ends the transfer early.
         /// </summary>
         private void bgwSendData_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             barProgress.Value = (int)e.UserState;
+            tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
         }
 
         /// <summary>
