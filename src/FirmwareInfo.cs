@@ -45,6 +45,8 @@ namespace GarreTo
             }
             catch (Exception ex)
             {
+                // A tool that did not start never raises Exited, so the button is enabled here.
+                btnEnbled(true);
                 MessageBox.Show(ex.Message);
             }
         }

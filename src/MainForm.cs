@@ -606,17 +606,16 @@ namespace GarreTo
                 string s;
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-					StreamWriter fout = File.CreateText(saveFileDialog.FileName);
-					
-					// Writes only column 8 of each row, one line per row. The read handler
-					// rebuilds each row from those lines.
-					for (int i = 0; i < lstGMonitor.Items.Count; i++)
+					using (StreamWriter fout = File.CreateText(saveFileDialog.FileName))
 					{
-						s = lstGMonitor.Items[i].SubItems[8].Text;
-						fout.WriteLine(s);									
+						// Writes only column 8 of each row, one line per row. The read handler
+						// rebuilds each row from those lines.
+						for (int i = 0; i < lstGMonitor.Items.Count; i++)
+						{
+							s = lstGMonitor.Items[i].SubItems[8].Text;
+							fout.WriteLine(s);									
+						}
 					}
-
-					fout.Close();
 
 					MessageBoxVelleren.seMessageBox(" Saved complete !!", null, CaptionType.Save, MsgType.OnlyMsg);
                 }                
@@ -649,30 +648,30 @@ namespace GarreTo
 				if (openFileDialog.ShowDialog() == DialogResult.OK)
 				{
 					string s;
-					StreamReader fin = File.OpenText(openFileDialog.FileName);		
-			
-					// The list is cleared and the row counter reset before loading, so loaded rows
-					// are numbered from 1.
-					lstGMonitor.Items.Clear();
-			
-					Comm.CntGlstRow = 1;
-					Comm.Flag_GraphMonitoringData = false;
-
-					// Each non-null line becomes the current monitoring data and is added as one
-					// row. A null line means end of file and ends the loop.
-					do
+					using (StreamReader fin = File.OpenText(openFileDialog.FileName))
 					{
-						s = fin.ReadLine();
+			
+						// The list is cleared and the row counter reset before loading, so loaded rows
+						// are numbered from 1.
+						lstGMonitor.Items.Clear();
+			
+						Comm.CntGlstRow = 1;
+						Comm.Flag_GraphMonitoringData = false;
 
-						if (s != null)
+						// Each non-null line becomes the current monitoring data and is added as one
+						// row. A null line means end of file and ends the loop.
+						do
 						{
-							Comm.GraphMonitoringReadData = s;
-							gData_AddListBox();
-						}
-					}
-					while (s != null);
+							s = fin.ReadLine();
 
-					fin.Close();
+							if (s != null)
+							{
+								Comm.GraphMonitoringReadData = s;
+								gData_AddListBox();
+							}
+						}
+						while (s != null);
+					}
 					
 					MessageBoxVelleren.seMessageBox(" Read complete !!", null, CaptionType.Read, MsgType.OnlyMsg);
 				}
@@ -1028,18 +1027,19 @@ namespace GarreTo
         private void btnAllRelase_Click(object sender, System.EventArgs e)
         {
 			// Lock command "L" takes one parameter. Data "0" releases all, "1" locks all, "2"
-			// locks loosening and "3" locks fastening.
+			// locks loosening and "3" locks fastening. A click while bgwSendData is still
+			// running is ignored, so two transfers never run together.
+			if (bgwSendData.IsBusy == true) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber	= 1;
 			Comm.SendComData = "0";
 
-            // BackgroundWorker.RunWorkerAsync throws InvalidOperationException if the worker is
-            // already running.
             bgwSendData.RunWorkerAsync(); 
         }
 
         private void btnAllLock_Click(object sender, System.EventArgs e)
         {
+			if (bgwSendData.IsBusy == true) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber	= 1;
 			Comm.SendComData = "1";
@@ -1049,6 +1049,7 @@ namespace GarreTo
 
         private void btnLoosenLock_Click(object sender, System.EventArgs e)
         {
+			if (bgwSendData.IsBusy == true) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber	= 1;
 			Comm.SendComData = "2";
@@ -1058,6 +1059,7 @@ namespace GarreTo
 
         private void btnFastenLock_Click(object sender, System.EventArgs e)
         {
+			if (bgwSendData.IsBusy == true) return;
 			Comm.SendCommand = "L";
 			Comm.SendParaNumber	= 1;
 			Comm.SendComData = "3";

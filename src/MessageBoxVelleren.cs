@@ -148,7 +148,7 @@ namespace GarreTo
                 case " Com port Not open !!": message = "COM Port pas Ouvert !!"; break;
                 case "Communication error !!_ data received  ": message = "Communication Erreur !!_  données reçu  "; break;
                 case " Noting saved files. Please push the SAVE button": message = "pas sauvegarder un fichier.  S'il vous plaît pousser le bouton SAVE"; break;
-                case "Please insert Parameter value": message = "sauvegarder un fichier insert Paramètre Valeur"; break;
+                case "Please insert Parameter value": message = "Input Paramètre Valeur"; break;
                 case "Parameter range over...: Max Value": message = "Paramètre portée plus de...: Max Valeur"; break;
                 case "Parameter range over...: Min Value ": message = "Paramètre portée plus de...: Min Valeur"; break;
                 case "Please Log-in password": message = "Input Connexion Mot de passe"; break;
@@ -165,7 +165,7 @@ namespace GarreTo
                 case "Please insert count value": message = "Input compter valeur"; break;
                 case "Please Controller power off and on": message = "Contrôleur puissance fermer et sur."; break;
                 case " Read complete !!": message = "Lire Achevée !!"; break;
-                case "Read Fail!!": message = "Achevée Fail !!"; break;
+                case "Read Fail!!": message = "Lire Fail !!"; break;
                 case "Communication time out !!": message = "Délai communication dépassé!!"; break;
                 case "Complete.": message = " Achevée."; break;
                 case " Log-in already": message = "Connexion déjà"; break;

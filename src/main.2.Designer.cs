@@ -894,6 +894,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber9.Leave += new System.EventHandler(this.txtCountNumber9_Leave);
             //
             // txtCountNumber8
             //
@@ -919,6 +920,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber8.Leave += new System.EventHandler(this.txtCountNumber8_Leave);
             //
             // txtCountNumber7
             //
@@ -944,6 +946,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber7.Leave += new System.EventHandler(this.txtCountNumber7_Leave);
             //
             // txtCountNumber6
             //
@@ -969,6 +972,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber6.Leave += new System.EventHandler(this.txtCountNumber6_Leave);
             //
             // txtCountNumber5
             //
@@ -994,6 +998,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber5.Leave += new System.EventHandler(this.txtCountNumber5_Leave);
             //
             // txtCountNumber4
             //
@@ -1019,6 +1024,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber4.Leave += new System.EventHandler(this.txtCountNumber4_Leave);
             //
             // txtCountNumber3
             //
@@ -1044,6 +1050,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber3.Leave += new System.EventHandler(this.txtCountNumber3_Leave);
             //
             // txtCountNumber2
             //
@@ -1069,6 +1076,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber2.Leave += new System.EventHandler(this.txtCountNumber2_Leave);
             //
             // txtCountNumber1
             //
@@ -1094,6 +1102,7 @@ namespace GarreTo {
             0,
             0,
             0});
+            this.txtCountNumber1.Leave += new System.EventHandler(this.txtCountNumber1_Leave);
             //
             // btnCountNo9
             //

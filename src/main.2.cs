@@ -566,27 +566,27 @@ namespace GarreTo
             MaximizeBox = false;
             try
             {
-                // The reader is closed only on the success path.
-                StreamReader file = File.OpenText("CountModel.cfg");
-                txtCountModelName1.Text = file.ReadLine();
-                txtCountNumber1.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName2.Text = file.ReadLine();
-                txtCountNumber2.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName3.Text = file.ReadLine();
-                txtCountNumber3.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName4.Text = file.ReadLine();
-                txtCountNumber4.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName5.Text = file.ReadLine();
-                txtCountNumber5.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName6.Text = file.ReadLine();
-                txtCountNumber6.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName7.Text = file.ReadLine();
-                txtCountNumber7.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName8.Text = file.ReadLine();
-                txtCountNumber8.Value = Convert.ToInt16(file.ReadLine());
-                txtCountModelName9.Text = file.ReadLine();
-                txtCountNumber9.Value = Convert.ToInt16(file.ReadLine());
-                file.Close();
+                using (StreamReader file = File.OpenText("CountModel.cfg"))
+                {
+                    txtCountModelName1.Text = file.ReadLine();
+                    txtCountNumber1.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName2.Text = file.ReadLine();
+                    txtCountNumber2.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName3.Text = file.ReadLine();
+                    txtCountNumber3.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName4.Text = file.ReadLine();
+                    txtCountNumber4.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName5.Text = file.ReadLine();
+                    txtCountNumber5.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName6.Text = file.ReadLine();
+                    txtCountNumber6.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName7.Text = file.ReadLine();
+                    txtCountNumber7.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName8.Text = file.ReadLine();
+                    txtCountNumber8.Value = Convert.ToInt16(file.ReadLine());
+                    txtCountModelName9.Text = file.ReadLine();
+                    txtCountNumber9.Value = Convert.ToInt16(file.ReadLine());
+                }
             }
             catch (Exception ex)
             {

@@ -118,8 +118,10 @@ namespace GarreTo
             Comm.SendParaNumber = 1;
             Comm.SendComData = "2";   // Stop monitoring   
             // The poll timer is stopped together with the stop request, so no more frames are
-            // parsed.
+            // parsed. A resend still running is waited for, so that the stop request follows it.
             timerMonitor.Enabled = false;
+            while (bgwSendData.IsBusy)
+                Application.DoEvents();
             if (!bgwSendData.IsBusy)  //Communication thread running?
                 bgwSendData.RunWorkerAsync();
             tssLabel2.Text = delegateStatusLan.Invoke("Happy day!!!", StatusType.Second);
@@ -776,9 +778,10 @@ namespace GarreTo
                 tssLabel2.Text = delegateStatusLan.Invoke("Saving parameter.. ", StatusType.Second);
                 MessageBoxVelleren.seMessageBox("Finished send parameter", null, CaptionType.Save, MsgType.OnlyMsg);
 
-                // The modal message box above holds this handler until it is dismissed.
-                // RunWorkerAsync throws while the worker is still busy, so the "A" transfer must
-                // be finished before "I" is sent.
+                // RunWorkerAsync throws while the worker is still busy, so the "A" transfer is
+                // waited for before "I" is sent.
+                while (bgwSendData.IsBusy)
+                    Application.DoEvents();
                 Comm.SendCommand = "I";
                 Comm.SendParaNumber = 1;
                 Comm.SendComData = "2";

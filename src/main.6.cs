@@ -292,11 +292,10 @@ namespace GarreTo
             }
             else
             {
-                // The extra 0.005 offsets float error before the truncating cast. For example, 1.2
-                // becomes (int)(1.2f * 10.005) = 12. Without the offset, 1.2f * 10 could truncate
-                // to 11. Very large inputs add a visible error, so 100.0 gives 1000.5, which
-                // truncates to 1000.
-                Comm.SETValue[paraNo] = (int)(Convert.ToSingle(temp) * 10.005);
+                // The extra 0.005 offsets float error before the truncating cast. For example, 0.7
+                // becomes (int)(0.7f * 10 + 0.005) = 7. Without the offset, 0.7f * 10 could
+                // truncate to 6.
+                Comm.SETValue[paraNo] = (int)(Convert.ToSingle(temp) * 10 + 0.005);
                 // The confirmation shows the stored tenths divided back by 10, so the user sees
                 // the value after rounding.
                 tssLabel2.Text = delegateStatusLan("Parameter Saved..: Value " + Convert.ToString((float)Comm.SETValue[paraNo] / 10.0), StatusType.Second);
@@ -307,19 +306,18 @@ namespace GarreTo
 
         /// <summary>
         /// Only validates and reports on the status bar. Nothing is written to SETValue.
-        /// Convert.ToInt16 throws on non-numeric text or text outside the short range.
+        /// Text that is not a whole number is asked for again like an empty box.
         /// </summary>
         public void Count_EditOutFoucs(int paraNo, int min, int max, string data)
         { //스핀버튼 처리
 
 
-            if (string.IsNullOrEmpty(data))
+            long temp;
+            if (string.IsNullOrEmpty(data) || !long.TryParse(data, out temp))
             {
                 MessageBoxVelleren.seMessageBox("Please insert count value", null, CaptionType.Warning, MsgType.OnlyMsg);
                 return;
             }
-
-            int temp = Convert.ToInt16(data);
 
             if (temp > max)
             {
@@ -576,30 +574,29 @@ namespace GarreTo
             {
                 if (openFileDialog.ShowDialog() == DialogResult.OK)  //폼 윈도우에 파일이 선택이 되었으면.
                 {
-                    StreamReader reader = File.OpenText(openFileDialog.FileName);                                       
-
-                    // Reads exactly 219 lines by position. The index column is ignored, so line
-                    // order has to match the saved file. A file with fewer lines makes ReadLine
-                    // return null, and the resulting NullReferenceException lands in the outer
-                    // catch. Values outside the short range throw from Convert.ToInt16.
-                    for (int index = 1; index < 220; index++)
+                    using (StreamReader reader = File.OpenText(openFileDialog.FileName))
                     {
-                        num = reader.ReadLine().Split(',');
-                        Comm.SETValue[index] = Convert.ToInt16(num[1]);
-                    }
+                        // Reads exactly 219 lines by position. The index column is ignored, so line
+                        // order has to match the saved file. A file with fewer lines makes ReadLine
+                        // return null, and the resulting NullReferenceException lands in the outer
+                        // catch. Values outside the short range throw from Convert.ToInt16.
+                        for (int index = 1; index < 220; index++)
+                        {
+                            num = reader.ReadLine().Split(',');
+                            Comm.SETValue[index] = Convert.ToInt16(num[1]);
+                        }
 
-                    try
-                    {
-                        // A failure while pushing values to the controls is reported separately,
-                        // so the reader is still closed and Write All is still enabled.
-                        ReadParameter_ValueProcess();
+                        try
+                        {
+                            // A failure while pushing values to the controls is reported separately,
+                            // so the reader is still closed and Write All is still enabled.
+                            ReadParameter_ValueProcess();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBoxVelleren.seMessageBox(ex, "Parameter data update error", CaptionType.Error, MsgType.ExceptionAndMsg);
+                        }
                     }
-                    catch (Exception ex)
-                    {
-                        MessageBoxVelleren.seMessageBox(ex, "Parameter data update error", CaptionType.Error, MsgType.ExceptionAndMsg);
-                    }
-
-                    reader.Close();
 
                     tsWriteAll.Enabled = true;
 

@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,6 +45,15 @@ namespace GarreTo.Tests
                 form.btnMonitorClear.PerformClick();
                 Assert.Empty(form.lstStatusMonitor.Items.Cast<ListViewItem>());
                 Assert.Equal(1, Comm.CntlstRow);
+
+                // Stop while the start request is still being sent: the stop request follows it.
+                string sent = null;
+                form.bgwSendData.DoWork += (s, e) => sent = Comm.SendCommand + Comm.SendComData;
+                form.btnMonitorStart.PerformClick();
+                Assert.True(SpinWait.SpinUntil(() => sent == "M1", 5000));
+                form.btnMonitorStop.PerformClick();
+                Ui.WaitIdle(form);
+                Assert.Equal("M2", sent);
             }, Ui.OpenPort);
         }
 
@@ -95,6 +106,13 @@ namespace GarreTo.Tests
                 form.tsSCMonitor.PerformClick();
                 Assert.Equal("Model 3", form.txtCountModelName3.Text);
                 Assert.Equal(5m, form.txtCountNumber3.Value);
+                // Letters, or a number past a short, typed in a count box are answered when the box is left.
+                foreach (var typed in new[] { Tuple.Create("abc", "Please insert count value"), Tuple.Create("99999", "Parameter range over...: Max Value99") })
+                {
+                    form.ActiveControl = form.txtCountNumber1;
+                    form.txtCountNumber1.Controls.OfType<TextBox>().Single().Text = typed.Item1;
+                    Assert.Equal(new[] { typed.Item2 }, Ui.Answering(() => form.ActiveControl = form.txtCountNumber2, Ui.Reply(DialogResult.OK)));
+                }
 
                 form.txtCountModelName9.Text = "Last";
                 Assert.Equal(new[] { " Saved complete !!" }, Ui.Answering(() => form.btnCountSave.PerformClick(), Ui.Reply(DialogResult.OK)));

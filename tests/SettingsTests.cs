@@ -181,9 +181,9 @@ namespace GarreTo.Tests
                 form.txtPassword.Text = "FACTORY_PASSWORD_PLACEHOLDER";
                 form.txtGearEfficiency.Text = "85";
                 form.txtDriverSerial.Text = "70000";
+                // "Finished send parameter" is answered before the "A" transfer ends: "I" follows it all the same.
                 string[] shown = Ui.Answering(() => form.btnDriveSave.PerformClick(), Ui.Reply(DialogResult.OK),
-                    f => { Ui.WaitFor(() => !form.bgwSendData.IsBusy, "the driver data"); return DialogResult.OK; },
-                    Ui.Reply(DialogResult.OK));
+                    Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK));
                 Assert.Equal(new[] { "Saving parameter.", "Finished send parameter", "Finished save parameter." }, shown);
                 Ui.WaitIdle(form);
                 Assert.Equal("I", Comm.SendCommand);
@@ -196,9 +196,7 @@ namespace GarreTo.Tests
                 form.txtDriverSerial.Text = "12345";
                 form.nud_month.Value = 5;
                 form.nud_date.Value = 7;
-                Ui.Answering(() => form.btnDriveSave.PerformClick(), Ui.Reply(DialogResult.OK),
-                    f => { Ui.WaitFor(() => !form.bgwSendData.IsBusy, "the driver data"); return DialogResult.OK; },
-                    Ui.Reply(DialogResult.OK));
+                Ui.Answering(() => form.btnDriveSave.PerformClick(), Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK));
                 Ui.WaitIdle(form);
             }, Ui.OpenPort);
         }
@@ -236,6 +234,11 @@ namespace GarreTo.Tests
                     Assert.Equal("L", Comm.SendCommand);
                     Assert.Equal(lockButton.Item2, Comm.SendComData);
                 }
+                // A second lock while the first is still being sent is ignored.
+                form.btnAllLock.PerformClick();
+                form.btnAllRelase.PerformClick();
+                Ui.WaitIdle(form);
+                Assert.Equal("1", Comm.SendComData);
 
                 form.tsHelp.PerformClick();
                 form.button55_Test.PerformClick();
@@ -259,6 +262,16 @@ namespace GarreTo.Tests
                 Assert.Equal(shown ? Color.Silver : Color.RoyalBlue, form.btn_Extension.BackColor);
                 form.btn_Extension.PerformClick();
                 Assert.Equal(shown, form.tbTorqueTuning8.Visible);
+            });
+        }
+
+        [Fact]
+        public void A_parameter_typed_in_units_is_stored_in_tenths()
+        {
+            Ui.WithMain(form =>
+            {
+                Assert.True(form.Allfloat_EditOutFoucs(1, 0, 300, "200.0"));
+                Assert.Equal(2000, Comm.SETValue[1]);
             });
         }
 
