@@ -109,9 +109,11 @@ namespace GarreTo
                 Comm.SendComData = "0";
                 bgwSendData.RunWorkerAsync(); //쓰레드 시작
 
-                // Blocks the UI thread for FREE_REVERSE_ROTATION_ENABLE milliseconds before
-                // reporting completion. "Complete" is not tied to the send actually finishing.
+                // Blocks the UI thread for FREE_REVERSE_ROTATION_ENABLE milliseconds, then waits
+                // for the send to finish before reporting completion.
                 Thread.Sleep(FREE_REVERSE_ROTATION_ENABLE);
+                while (bgwSendData.IsBusy)
+                    Application.DoEvents();
                 MessageBoxVelleren.seMessageBox("Complete.", null, CaptionType.Empty, MsgType.OnlyMsg);
             }
         }
