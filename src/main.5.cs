@@ -122,8 +122,7 @@ namespace GarreTo
             timerMonitor.Enabled = false;
             while (bgwSendData.IsBusy)
                 Application.DoEvents();
-            if (!bgwSendData.IsBusy)  //Communication thread running?
-                bgwSendData.RunWorkerAsync();
+            bgwSendData.RunWorkerAsync();
             tssLabel2.Text = delegateStatusLan.Invoke("Happy day!!!", StatusType.Second);
 
         }
