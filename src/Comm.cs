@@ -13,7 +13,7 @@ namespace GarreTo
         #region Parameter tables
         // Controller parameters 1 to VERSION (219); index 0 is unused.
         public static int[] SETValue = new int[220];
-        // Driver parameters 1 to 13; main.Main.3 also reads slots 15 and 16.
+        // Driver parameters 1 to 13; index 0 is unused.
         public static int[] dSETValue = new int[17];
         #endregion
 

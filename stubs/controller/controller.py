@@ -25,7 +25,7 @@ CNT_SEQ_TQ_NUM100, MS_PG1, MS_PG11, ERROR1, TORQUE_COMPENSATION1 = 140, 180, 190
 
 # Preset torques (parameters 1 to 8) are kept in the unit of parameter 10: per unit, the program's
 # factor from kgf.cm (CONVETER_Nm, CONVETER_Ibfin, CONVETER_ozfin, CONVETER_cNm in main.cs) and the
-# divisor of its decimal places (main.4.cs); any other unit is shown unconverted and undivided.
+# divisor of its decimal places (main.TorqueLimits.cs); any other unit is shown unconverted and undivided.
 UNIT_FACTOR = {1: 1.0, 2: 0.0980, 3: 0.8680, 4: 13.8900, 5: 9.8070}
 UNIT_DIVISOR = {1: 100, 2: 100, 3: 100, 4: 10, 5: 10}
 
