@@ -16,7 +16,7 @@ namespace GarreTo
         public selStatusLanguage delegateStatusLan;
 
 
-        #region *** 2.1.5.0 Setting-Sub = Start ***
+        #region Setting handlers
         private void cbPgmNo1_CheckedChanged(object sender, EventArgs e)
         {
             int temp = 0;
@@ -141,7 +141,7 @@ namespace GarreTo
         }
         #endregion
 
-        #region *** 206 Event = Click - Extension * 2.1.4 Setting-Sub - Setting
+        #region Extension button
         private void btn_Extension_Click(object sender, EventArgs e)
         {
             // The visibility of button55 stands for the state of the whole extended panel, so it
@@ -158,7 +158,7 @@ namespace GarreTo
         }
         #endregion
 
-        #region *** 2_1_4_2_0 (Method1) -  Extension -  ***
+        #region Extension view
         /// <summary>
         /// Shows or hides the eight tuning boxes, their eight text boxes and button55 together, and
         /// colours btn_Extension blue when shown and silver when hidden.
@@ -216,7 +216,7 @@ namespace GarreTo
         }
         #endregion
 
-        #region ** 125 - Evnet - tsfirmware_Click
+        #region Firmware upgrade
         private void tsfirmware_Click(object sender, EventArgs e)
         {
             // The serial port is closed before the firmware dialog opens, and the status label
@@ -234,7 +234,7 @@ namespace GarreTo
         }
         #endregion
 
-        #region *** 순서 (Tip) - Others - 1. Clean up any resources being used ***
+        #region Clean up any resources being used
         protected override void Dispose(bool disposing)
         {
             // Components from components are released only when disposing is true; the base class
