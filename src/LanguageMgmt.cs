@@ -57,10 +57,10 @@ namespace GarreTo
                 case 1:
                     English_data();
                     break;
-                case 2:
+                case Comm.FRA:
                     French_data();
                     break;
-                case 3:
+                case Comm.KOR:
                     Korean_data();
                     break;
             }
@@ -77,7 +77,7 @@ namespace GarreTo
         {
             // Only French has its own axis titles; English and Korean (any value but 2) both get
             // the English titles.
-            if (Comm.LanguageSelect == 2)
+            if (Comm.LanguageSelect == Comm.FRA)
             {
                 if (str.Equals("B"))
                     frm_main.plot1.XAxes[0].TitleText = "Angle(degré)";
@@ -144,7 +144,7 @@ namespace GarreTo
         {
             string tmp = String.Empty;
             // Any value other than 2 converts toward English, so Korean status text is English.
-            if (Comm.LanguageSelect == 2)
+            if (Comm.LanguageSelect == Comm.FRA)
             {
                 // First-type text is split on " : "; every piece but the last is translated and
                 // joined with no separator, and the last is added back after " : ". For example,
@@ -1978,7 +1978,7 @@ namespace GarreTo
         /// </summary>
         public void ComSettingLanguage()
         {
-            if (Comm.LanguageSelect == 2)
+            if (Comm.LanguageSelect == Comm.FRA)
             {
                 frm_se.Text = "Paramétrage Port COM";
                 frm_se.label1.Text = "Port COM :";
@@ -2012,7 +2012,7 @@ namespace GarreTo
                 frm_fw.labFW5.Text = "If Flash is not able to connect \r\nPlease reconnect the USB cable and start again from the beginning.";
                 frm_fw.btnFirmStart.Text = "Firmware Start";
             }
-            else if(Comm.LanguageSelect == 2)
+            else if(Comm.LanguageSelect == Comm.FRA)
             {
                 frm_fw.labFW1.Text = "Le contrôleur est éteint \r\nUtilisation du câble USB A-B\r\nConnectez le contrôleur PC et DALTEDOR.\r\n→Diaporama S/W mise à niveau à l'arrière du contrôleur \r\n→Changer la diapositive derrière le contrôleur vers la mise \r\n à niveau S/W\r\n Contrôleur Allumez le contrôleur.\r\n\r\nLa fenêtre FND avant ne doit rien afficher.";
                 frm_fw.labFW2.Text = "1. Définissez comme indiqué ci-dessus.\r\n2. Cliquez sur le bas Démarrer du microprogramme\r\n3. Le programme de microprogramme démarre et attend 4 à 5 secondes\r\n  (Crée automatiquement les paramètres par défaut du microprogramme.)";

@@ -60,7 +60,7 @@ namespace GarreTo
                 // Empty becomes "".
                 string ca = Enum.GetName(typeof(CaptionType), caption);
 
-                if (Comm.LanguageSelect == 2)
+                if (Comm.LanguageSelect == Comm.FRA)
                 {
                     // A joined text is never looked up whole, because the variable part would
                     // prevent an exact match.
@@ -85,7 +85,7 @@ namespace GarreTo
         {
             try
             {
-                if (Comm.LanguageSelect == 2)
+                if (Comm.LanguageSelect == Comm.FRA)
                 {
                     message = ConvertFrench(message);
                     caption = ConvertFrench(caption);

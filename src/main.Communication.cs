@@ -64,9 +64,9 @@ namespace GarreTo
 
                     #region 1 ~ 13번 파라메타 읽기
                     case "D":      
-                        // Reads parameters one by one until SendParaNumber reaches 14. The caller
-                        // sets the start value.
-                        while (Comm.SendParaNumber < 14)
+                        // Reads parameters one by one until SendParaNumber reaches D_MAX_SAVE_NO. The
+                        // caller sets the start value.
+                        while (Comm.SendParaNumber < D_MAX_SAVE_NO)
                         { 
                             #region  [Event]:백그라운드 캔슬...
                             Thread.Sleep(2);
@@ -179,9 +179,9 @@ namespace GarreTo
                                 if (bgwSendData.CancellationPending) break;
                                 #endregion
 
-                                // Number 10 is stepped over without a send, then still goes
-                                // through the skip test below.
-                                if (Comm.SendParaNumber == 10)
+                                // UNIT is stepped over without a send, then the next number still
+                                // goes through the skip test below.
+                                if (Comm.SendParaNumber == UNIT)
                                     Comm.SendParaNumber++;
                                 // These numbers are skipped without a packet. continue goes back
                                 // to the loop head, so the cancel check still runs for each
@@ -220,9 +220,9 @@ namespace GarreTo
 
                     #region  LOT read
                     case "A":
-                        // Sends 14 minus the start value requests. Progress at 14 is 14 * 1.1 =
-                        // 15.
-                        while (Comm.SendParaNumber < 14)
+                        // Sends D_MAX_SAVE_NO minus the start value requests. Progress at 14 is
+                        // 14 * 1.1 = 15.
+                        while (Comm.SendParaNumber < D_MAX_SAVE_NO)
                         {
                             #region [Event]: 백그라운드 취소...
                             Thread.Sleep(5);
@@ -813,7 +813,7 @@ namespace GarreTo
                 tssLabel2.Text = delegateStatusLan(" Cancel complete. ", StatusType.Second);
                 bgwSendData.CancelAsync();
 
-                if (Comm.LanguageSelect == 2)
+                if (Comm.LanguageSelect == Comm.FRA)
                     tsWriteAll.Text = "PC>DALTEDOR";
                 else
                     tsWriteAll.Text = "Write All";
@@ -839,7 +839,7 @@ namespace GarreTo
                     bgwSendData.RunWorkerAsync();
 
                     tssLabel2.Text = (delegateStatusLan("Saving parameter.. ", StatusType.Second));
-                    if (Comm.LanguageSelect == 2)
+                    if (Comm.LanguageSelect == Comm.FRA)
                         tsWriteAll.Text = "Annuler";
                     else
                         tsWriteAll.Text = "Cancel";
@@ -859,7 +859,7 @@ namespace GarreTo
                 tssLabel2.Text = delegateStatusLan(" Cancel complete. ", StatusType.Second);
                 bgwSendData.CancelAsync();
 
-                if (Comm.LanguageSelect == 2)
+                if (Comm.LanguageSelect == Comm.FRA)
                     tsReadAll.Text = "DALTEDOR>PC";
                 else
                     tsReadAll.Text = "Read All";
@@ -876,7 +876,7 @@ namespace GarreTo
                 timerReadAll.Enabled = true;
 
                 tssLabel2.Text = (delegateStatusLan(" Reading Controller parameter. ", StatusType.Second));
-                if (Comm.LanguageSelect == 2)
+                if (Comm.LanguageSelect == Comm.FRA)
                     tsReadAll.Text = "Annuler";
                 else
                     tsReadAll.Text = "Cancel";

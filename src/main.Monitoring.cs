@@ -152,7 +152,7 @@ namespace GarreTo
                 {
                     // File.CreateText replaces an existing file with the same name.
                     StreamWriter Writer = File.CreateText(saveFileDialog1.FileName);
-                    if (Comm.LanguageSelect == 2)
+                    if (Comm.LanguageSelect == Comm.FRA)
                     {
                         // The header ends with a comma, matching the trailing comma written after
                         // every cell below.
@@ -798,7 +798,7 @@ namespace GarreTo
         private void tcSetting_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Language 2 selects the French diagrams; every other language uses the English ones.
-            if (Comm.LanguageSelect == 2) //French
+            if (Comm.LanguageSelect == Comm.FRA) //French
             {
                 pictureBox5.Image = GarreTo.Properties.Resources.tqgr1_f;
                 pictureBox6.Image = GarreTo.Properties.Resources.tqspgr1_f;

@@ -444,7 +444,7 @@ namespace GarreTo
         {
             string str;
 
-            if (Comm.LanguageSelect == 2)
+            if (Comm.LanguageSelect == Comm.FRA)
             {
                 str = "Sortir du programme DALTEDOR ?";
             }
@@ -701,10 +701,8 @@ namespace GarreTo
 
         private void tbSpeed4_ValueChanged(object sender, EventArgs e)
         {
-            // Indexes 14 and 16 are used as literals here, while the other speed sliders use named
-            // constants.
             if (Comm.Read_All_Value == false)
-                Comm.SETValue[14] = (int)tbSpeed4.Value;
+                Comm.SETValue[FASTEN_SPEED4] = (int)tbSpeed4.Value;
         }
 
         private void tbSpeed5_ValueChanged(object sender, EventArgs e)
@@ -716,7 +714,7 @@ namespace GarreTo
         private void tbSpeed6_ValueChanged(object sender, EventArgs e)
         {
             if (Comm.Read_All_Value == false)
-                Comm.SETValue[16] = (int)tbSpeed6.Value;
+                Comm.SETValue[FASTEN_SPEED6] = (int)tbSpeed6.Value;
         }
 
         private void tbSpeed7_ValueChanged(object sender, EventArgs e)
@@ -922,7 +920,7 @@ namespace GarreTo
                     Cnt_ComTimeOut = 0;
                     timerReadAll.Enabled = false;
 
-                    if (Comm.LanguageSelect == 2)
+                    if (Comm.LanguageSelect == Comm.FRA)
                         tsReadAll.Text = "DALTEDOR>PC";
                     else
                         tsReadAll.Text = "Read All";

@@ -92,7 +92,7 @@ namespace GarreTo
                 {
                     // LanguageSelect 2 selects the short "PC>DALTEDOR" style captions. Any other value
                     // uses the English words.
-                    if (Comm.LanguageSelect == 2)
+                    if (Comm.LanguageSelect == Comm.FRA)
                     {
                         tsWriteAll.Text = "PC>DALTEDOR";
                     }
@@ -133,7 +133,7 @@ namespace GarreTo
                         // table. Mixing the two arrays puts controller values into driver fields.
                         tbDriverVersion.Text = Comm.d0_1_Convert(Comm.dSETValue[1]);    // Driver Parameter motor version
 
-                        if (Comm.LanguageSelect == 2)
+                        if (Comm.LanguageSelect == Comm.FRA)
                         {
                             tsReadAll.Text = "DALTEDOR>PC";
                         }
