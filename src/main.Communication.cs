@@ -88,7 +88,7 @@ namespace GarreTo
                             Comm.SendParaNumber++;
                             // Scales the progress bar: 14 * 3.2 = 44.8, which truncates to 44 at
                             // the end of this range.
-                            bgwSendData.ReportProgress(0, (int)((float)Comm.SendParaNumber * 3.2));
+                            bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 3.2));
                         }
                         // The reply to the last request is waited for as well, so that it is not taken
                         // for the reply to the next transfer's first request.
@@ -121,7 +121,7 @@ namespace GarreTo
 
                             Comm.SendParaNumber++;
                             // At the last step, 220 * 0.45 = 99, so the bar ends just under 100.
-                            bgwSendData.ReportProgress(0, (int)((float)Comm.SendParaNumber * 0.45));
+                            bgwSendData.ReportProgress(0, (int)(Comm.SendParaNumber * 0.45));
                         }
                         while (Comm.Flag_ComSend)
                         {
@@ -393,7 +393,7 @@ namespace GarreTo
                 if (serialPort1.IsOpen)
                 {
                     serialPort1.Close();
-                    tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
+                    tssLabel1.Text = delegateStatusLan(Comm.COM_PortNo + "   " + Comm.COM_BaudRate + " : Close", StatusType.First);
                 }
                 ComPort_Open();
             }
@@ -413,12 +413,12 @@ namespace GarreTo
                 serialPort1.PortName = Comm.COM_PortNo;
                 serialPort1.BaudRate = Comm.COM_BaudRate;
                 serialPort1.Open();
-                tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Open"), StatusType.First);
+                tssLabel1.Text = delegateStatusLan(Comm.COM_PortNo + "   " + Comm.COM_BaudRate + " : Open", StatusType.First);
             }
             catch (Exception ex)
             {
                 MessageBoxVelleren.seMessageBox(ex, ": Please check your computer..", CaptionType.Error, MsgType.ExceptionAndMsg);
-                tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo + "   " + Convert.ToInt32(Comm.COM_BaudRate) + " : Close"), StatusType.First);
+                tssLabel1.Text = delegateStatusLan(Comm.COM_PortNo + "   " + Comm.COM_BaudRate + " : Close", StatusType.First);
             }
         }
 

@@ -229,9 +229,9 @@ namespace GarreTo
                                     // example 1234 becomes 123.4. Convert.ToInt16 throws outside
                                     // -32768..32767 or on non-numeric text, which drops the whole
                                     // row.
-                                    f = (float)Convert.ToInt16(data[2]) / 10.0;
+                                    f = Convert.ToInt16(data[2]) / 10.0;
                                     lsItem.SubItems.Add(Convert.ToString(f));
-                                    f = (float)Convert.ToInt16(data[3]) / 10.0;
+                                    f = Convert.ToInt16(data[3]) / 10.0;
                                     lsItem.SubItems.Add(Convert.ToString(f));   //Fasten Torque
 
                                 }
@@ -239,9 +239,9 @@ namespace GarreTo
                                 {
                                     // Other units are scaled by 100, for example 1234 becomes
                                     // 12.34.
-                                    f = (float)Convert.ToInt16(data[2]) / 100.0;
+                                    f = Convert.ToInt16(data[2]) / 100.0;
                                     lsItem.SubItems.Add(Convert.ToString(f));
-                                    f = (float)Convert.ToInt16(data[3]) / 100.0;
+                                    f = Convert.ToInt16(data[3]) / 100.0;
                                     lsItem.SubItems.Add(Convert.ToString(f));   //Fasten Torque
 
                                 }
@@ -251,11 +251,11 @@ namespace GarreTo
 
                             i = Convert.ToInt16(data[4]);
                             lsItem.SubItems.Add(Convert.ToString(i));
-                            f = (float)Convert.ToInt16(data[5]) / 100.0;
+                            f = Convert.ToInt16(data[5]) / 100.0;
                             lsItem.SubItems.Add(Convert.ToString(f));
-                            f = (float)Convert.ToInt16(data[6]) / 100.0;
+                            f = Convert.ToInt16(data[6]) / 100.0;
                             lsItem.SubItems.Add(Convert.ToString(f));
-                            f = (float)Convert.ToInt16(data[7]) / 100.0;
+                            f = Convert.ToInt16(data[7]) / 100.0;
                             lsItem.SubItems.Add(Convert.ToString(f));
 
                             i = Convert.ToInt16(data[8]);
@@ -432,42 +432,42 @@ namespace GarreTo
                 lsItem.SubItems.Add(DateTime.Now.ToString());
 
                 // Fasten time is scaled by 1000, so 1500 becomes 1.5.
-                f = (float)Convert.ToInt16(data[2]) / 1000.0;
+                f = Convert.ToInt16(data[2]) / 1000.0;
                 lsItem.SubItems.Add(Convert.ToString(f));   //Fasten time
 
                 if (Comm.SETValue[MODEL] == 1 || Comm.SETValue[MODEL] == 2)
                 {
                     if (Comm.SETValue[UNIT] == 4 || Comm.SETValue[UNIT] == 5)
                     {
-                        f = (float)Convert.ToInt16(data[3]) / 10.0;
+                        f = Convert.ToInt16(data[3]) / 10.0;
                         lsItem.SubItems.Add(Convert.ToString(f));
-                        f = (float)Convert.ToInt16(data[4]) / 10.0;
+                        f = Convert.ToInt16(data[4]) / 10.0;
                         lsItem.SubItems.Add(Convert.ToString(f));   //Fasten Torque
 
                     }
                     else
                     {
-                        f = (float)Convert.ToInt16(data[3]) / 100.0;
+                        f = Convert.ToInt16(data[3]) / 100.0;
                         lsItem.SubItems.Add(Convert.ToString(f));
-                        f = (float)Convert.ToInt16(data[4]) / 100.0;
+                        f = Convert.ToInt16(data[4]) / 100.0;
                         lsItem.SubItems.Add(Convert.ToString(f));   //Fasten Torque
                     }
 
                 }
                 else if (Comm.SETValue[UNIT] == 2)
                 {
-                    f = (float)Convert.ToInt16(data[3]) / 100.0;
+                    f = Convert.ToInt16(data[3]) / 100.0;
                     // The "000.00" format pads to fixed width, so 5.5 shows as "005.50".
                     lsItem.SubItems.Add(String.Format("{0:000.00}", f));
-                    f = (float)Convert.ToInt16(data[4]) / 100.0;
+                    f = Convert.ToInt16(data[4]) / 100.0;
                     lsItem.SubItems.Add(String.Format("{0:000.00}", f));   //Fasten Torque
                 }
                 else
                 {
-                    f = (float)Convert.ToInt16(data[3]) / 10.0;
+                    f = Convert.ToInt16(data[3]) / 10.0;
                     // The "00.0" format shows 7 as "07.0".
                     lsItem.SubItems.Add(String.Format("{0:00.0}", f));
-                    f = (float)Convert.ToInt16(data[4]) / 10.0;
+                    f = Convert.ToInt16(data[4]) / 10.0;
                     lsItem.SubItems.Add(String.Format("{0:00.0}", f));   //Fasten Torque
 
                 }
@@ -475,9 +475,9 @@ namespace GarreTo
 
                 i = Convert.ToInt16(data[5]);
                 lsItem.SubItems.Add(Convert.ToString(i));
-                f = (float)Convert.ToInt16(data[6]) / 100.0;
+                f = Convert.ToInt16(data[6]) / 100.0;
                 lsItem.SubItems.Add(Convert.ToString(f));
-                f = (float)Convert.ToInt16(data[7]) / 100.0;
+                f = Convert.ToInt16(data[7]) / 100.0;
                 lsItem.SubItems.Add(Convert.ToString(f));
 
                 // The judgement label only changes when the judgement option is selected.

@@ -298,7 +298,7 @@ namespace GarreTo
                 Comm.SETValue[paraNo] = (int)(Convert.ToSingle(temp) * 10 + 0.005);
                 // The confirmation shows the stored tenths divided back by 10, so the user sees
                 // the value after rounding.
-                tssLabel2.Text = delegateStatusLan("Parameter Saved..: Value " + Convert.ToString((float)Comm.SETValue[paraNo] / 10.0), StatusType.Second);
+                tssLabel2.Text = delegateStatusLan("Parameter Saved..: Value " + Convert.ToString(Comm.SETValue[paraNo] / 10.0), StatusType.Second);
 
                 return true;
             }

@@ -33,7 +33,7 @@ namespace GarreTo
             if (min <= TEMP && max >= TEMP) return TEMP;
 
             // Shows the parameter number and the scaled value, not the raw stored number.
-            MessageBoxVelleren.seMessageBox("Parameter value range error!!  Parameter Number : ", Convert.ToString(pNum) + " Value:" + Convert.ToDecimal(TEMP), CaptionType.Error, MsgType.OnlyMsg);
+            MessageBoxVelleren.seMessageBox("Parameter value range error!!  Parameter Number : ", Convert.ToString(pNum) + " Value:" + TEMP, CaptionType.Error, MsgType.OnlyMsg);
 
             // Any out-of-range value falls back to min, including one above max. It is not clamped
             // to the nearer bound.

@@ -132,18 +132,18 @@ namespace GarreTo
                     c.Width = (int)Math.Ceiling(c.Width * (rate + 0.03));
                     c.Height = (int)Math.Ceiling(c.Height * (rate + 0.015));
 
-                    c.Left = (int)((float)c.Left * rate);
-                    c.Top = (int)((float)c.Top * rate);
+                    c.Left = (int)(c.Left * rate);
+                    c.Top = (int)(c.Top * rate);
 
                 }
                 else
                 {
 
-                    c.Width = (int)((float)c.Width * rate);
-                    c.Height = (int)((float)c.Height * rate);
+                    c.Width = (int)(c.Width * rate);
+                    c.Height = (int)(c.Height * rate);
 
-                    c.Left = (int)((float)c.Left * rate);
-                    c.Top = (int)((float)c.Top * rate);
+                    c.Left = (int)(c.Left * rate);
+                    c.Top = (int)(c.Top * rate);
            
                 }
 
