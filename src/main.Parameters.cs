@@ -267,7 +267,7 @@ namespace GarreTo
             return nud;
         }
 
-        public bool Allfloat_EditOutFoucs(int paraNo, int min, int max, string data)
+        public bool Allfloat_EditOutFocus(int paraNo, int min, int max, string data)
         { //스핀버튼 처리
 
 
@@ -308,7 +308,7 @@ namespace GarreTo
         /// Only validates and reports on the status bar. Nothing is written to SETValue.
         /// Text that is not a whole number is asked for again like an empty box.
         /// </summary>
-        public void Count_EditOutFoucs(int paraNo, int min, int max, string data)
+        public void Count_EditOutFocus(int paraNo, int min, int max, string data)
         { //스핀버튼 처리
 
 
@@ -339,49 +339,49 @@ namespace GarreTo
         private void txtCountNumber1_Leave(object sender, EventArgs e)
         {
             // All nine count boxes pass paraNo 1 and use DRIVER_MODEL as the max, which is the
-            // constant itself, not a stored value. Because Count_EditOutFoucs never writes
+            // constant itself, not a stored value. Because Count_EditOutFocus never writes
             // SETValue, paraNo has no effect here.
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber1.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber1.Text);
         }
 
         private void txtCountNumber2_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber2.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber2.Text);
         }
 
         private void txtCountNumber3_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber3.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber3.Text);
         }
 
         private void txtCountNumber4_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber4.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber4.Text);
         }
 
         private void txtCountNumber5_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber5.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber5.Text);
         }
 
         private void txtCountNumber6_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber6.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber6.Text);
         }
 
         private void txtCountNumber7_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber7.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber7.Text);
         }
 
         private void txtCountNumber8_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber8.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber8.Text);
         }
 
         private void txtCountNumber9_Leave(object sender, EventArgs e)
         {
-            Count_EditOutFoucs(1, 0, DRIVER_MODEL, txtCountNumber9.Text);
+            Count_EditOutFocus(1, 0, DRIVER_MODEL, txtCountNumber9.Text);
         }
 
         private void btnControlrInit_Click(object sender, EventArgs e)

@@ -343,22 +343,22 @@ namespace GarreTo
                         txtCompatibleDrive4.Text = "";
                     }
 
-                    // Read_All_Value is true only for the duration of Converted_MinMax_Toqure.
+                    // Read_All_Value is true only for the duration of Converted_MinMax_Torque.
                     // That call runs before the parameter values are assigned below.
                     Comm.Read_All_Value = true;
 
                     // Models 1 and 2 pass their own number. Every other model passes DRIVER_MODEL.
                     if (Comm.SETValue[MODEL] == 1)
                     {
-                        Converted_MinMax_Toqure(1);
+                        Converted_MinMax_Torque(1);
                     }
                     else if (Comm.SETValue[MODEL] == 2)
                     {
-                        Converted_MinMax_Toqure(2);
+                        Converted_MinMax_Torque(2);
                     }
                     else
                     {
-                        Converted_MinMax_Toqure(DRIVER_MODEL);
+                        Converted_MinMax_Torque(DRIVER_MODEL);
                     }
                     Comm.Read_All_Value = false;
 

@@ -47,7 +47,7 @@ namespace GarreTo
         /// through ParaValue_MinMaxCheck. model 1 or 2 selects the compensation layout; every other
         /// value takes the count branch.
         /// </summary>
-        private void Converted_MinMax_Toqure(int model)
+        private void Converted_MinMax_Torque(int model)
         {
             double minValue, maxValue;
             // These start values are overwritten by every case, including default.

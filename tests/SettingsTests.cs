@@ -270,7 +270,7 @@ namespace GarreTo.Tests
         {
             Ui.WithMain(form =>
             {
-                Assert.True(form.Allfloat_EditOutFoucs(1, 0, 300, "200.0"));
+                Assert.True(form.Allfloat_EditOutFocus(1, 0, 300, "200.0"));
                 Assert.Equal(2000, Comm.SETValue[1]);
             });
         }
