@@ -46,7 +46,7 @@ namespace GarreTo
             catch (Exception ex)
             {
                 // A tool that did not start never raises Exited, so the button is enabled here.
-                btnEnbled(true);
+                btnEnabled(true);
                 MessageBox.Show(ex.Message);
             }
         }
@@ -55,16 +55,16 @@ namespace GarreTo
 
         private void Ps_Exited(object sender, EventArgs e)
         {
-            btnEnbled(true);
+            btnEnabled(true);
         }
 
-        private void btnEnbled(bool b)
+        private void btnEnabled(bool b)
         {
             // Exited is raised on a thread-pool thread, so the control update is marshalled to the
             // UI thread.
             if (this.InvokeRequired)
             {
-                SetTextCallback d = new SetTextCallback(btnEnbled);
+                SetTextCallback d = new SetTextCallback(btnEnabled);
                 this.Invoke(d, new object[] { b });
             }
             else
@@ -136,7 +136,6 @@ namespace GarreTo
                     string cnPort = Comm.COM_PortNo.Replace("COM", "C");
 
                     strItme = sr.ReadLine();  //파일을 라인단위로 읽어옴
-                    string[] str3 = strItme.Split('=');
                     sw.WriteLine("EmulatorAddress = " + cnPort);
 
                     strItme = sr.ReadLine();  //파일을 라인단위로 읽어옴
@@ -256,7 +255,7 @@ namespace GarreTo
             ps.Exited += Ps_Exited;
             // The button stays disabled until the Exited handler re-enables it, which blocks a
             // second launch while the tool runs.
-            btnEnbled(false);
+            btnEnabled(false);
             ps.Start();
 
             // These are fixed waits for the tool's window to appear and take focus. SendKeys goes

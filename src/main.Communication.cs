@@ -334,7 +334,7 @@ namespace GarreTo
                         // the checksum. Example: STX + "d0123" + X has length 7, so the CRC runs
                         // over indexes 1 to 5 ("d0123") and is compared with X.
                         char CheckSum_char = Comm.GetCRC(sReadData, 1, sReadData.Length - 2);
-                        string ReadCheckSum = Convert.ToString(sReadData[(sReadData.Length) - 1]);
+                        string ReadCheckSum = Convert.ToString(sReadData[sReadData.Length - 1]);
                         string CheckSum_string = Convert.ToString(CheckSum_char);
 
                         Cnt_ComTimeOut = 0;
@@ -388,7 +388,7 @@ namespace GarreTo
 
             if (f1.ShowDialog() == DialogResult.OK)
             {
-                tssLabel1.Text = delegateStatusLan((Comm.COM_PortNo), StatusType.First);
+                tssLabel1.Text = delegateStatusLan(Comm.COM_PortNo, StatusType.First);
 
                 if (serialPort1.IsOpen)
                 {
@@ -447,7 +447,7 @@ namespace GarreTo
 
                 #region pxxx
                 case 'p':
-                Comm.SETValue[(Comm.SendParaNumber)-1] = Convert.ToInt32(sReadData.Substring(2, 4));
+                Comm.SETValue[Comm.SendParaNumber-1] = Convert.ToInt32(sReadData.Substring(2, 4));
                 break;
                 #endregion
 

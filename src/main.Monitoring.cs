@@ -341,7 +341,7 @@ namespace GarreTo
 
                 // The graph labels are switched to match the model letter in the first field.
                 var tempDisplay = new LanguageMgmt(this);
-                string Model = Convert.ToString(data[0]);
+                string Model = data[0];
                 int data_Pitch = Convert.ToInt16(data[1]);
                 tempDisplay.delegateGraphLan.Invoke(Model);
 

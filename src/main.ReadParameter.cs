@@ -250,8 +250,7 @@ namespace GarreTo
 
                         // The calibration date is shown as year.month.day with no zero padding.
                         // For example, 2023, 5 and 7 give "2023.5.7".
-                        string tmpDate = Convert.ToString(Comm.dSETValue[5]) + "." + Convert.ToString(Comm.dSETValue[6]) + "." + Convert.ToString(Comm.dSETValue[7]);
-                        txt_CalibrationDate.Text = tmpDate;
+                        txt_CalibrationDate.Text = Convert.ToString(Comm.dSETValue[5]) + "." + Convert.ToString(Comm.dSETValue[6]) + "." + Convert.ToString(Comm.dSETValue[7]);
                         tssLabel3.Text = delegateStatusLan("year/mm/dd", StatusType.Third);
                         // NumericUpDown.Value throws ArgumentOutOfRangeException when given a
                         // value outside its Minimum and Maximum. This block has no try, so a bad
