@@ -90,8 +90,8 @@ namespace GarreTo
                 // return. They must not fall into the full form refresh below.
                 if (Comm.SendCommand == "S")
                 {
-                    // LanguageSelect 2 selects the short "PC>DALTEDOR" style captions. Any other value
-                    // uses the English words.
+                    // French selects the short "PC>DALTEDOR" style captions. Any other language uses
+                    // the English words.
                     if (Comm.LanguageSelect == Comm.FRA)
                     {
                         tsWriteAll.Text = "PC>DALTEDOR";

@@ -412,7 +412,7 @@ namespace GarreTo
         private void bgwSendData_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             barProgress.Value = (int)e.UserState;
-            tssLabel3.Text = delegateStatusLan((Convert.ToString(Comm.SendParaNumber)), StatusType.Third);
+            tssLabel3.Text = delegateStatusLan(Convert.ToString(Comm.SendParaNumber), StatusType.Third);
         }
 
         /// <summary>
